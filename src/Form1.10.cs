@@ -1,10 +1,3 @@
-using KSK_LUU_DONG_2026.Controller;
-using KSK_LUU_DONG_2026.Data;
-using KSK_LUU_DONG_2026.Helper;
-using KSK_LUU_DONG_2026.Http;
-using KSK_LUU_DONG_2026.Model;
-using KSK_LUU_DONG_2026.Xml;
-using KSK_LUU_DONG_2026.Xml.XmlRecord;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System;
@@ -94,25 +87,25 @@ namespace KhamSucKhoeLuuDong
                         {
                             KskPatientModel p = new KskPatientModel
                             {
-                                HoTen = GetSafeStringFromRow(row, new[] { "HoTen", "HO_TEN", "Ho va ten" }),
-                                NgaySinh = GetSafeStringFromRow(row, new[] { "NgaySinh", "NGAY_SINH" }),
-                                GioiTinh = GetSafeStringFromRow(row, new[] { "GioiTinh", "GIOI_TINH" }),
-                                SoCCCD = GetSafeStringFromRow(row, new[] { "SoCCCD", "SO_CCCD", "CCCD" }),
-                                NgayCapCCCD = GetSafeStringFromRow(row, new[] { "NgayCap", "NGAYCAP_CCCD", "NGAY_CAP" }),
-                                NoiCapCCCD = GetSafeStringFromRow(row, new[] { "NoiCap", "NOICAP_CCCD", "NOI_CAP" }),
-                                DienThoai = GetSafeStringFromRow(row, new[] { "DienThoai", "DIEN_THOAI", "SDT" }),
-                                MaDanToc = GetSafeStringFromRow(row, new[] { "MaDanToc", "MA_DAN_TOC" }),
-                                MaTinhCuTru = GetSafeStringFromRow(row, new[] { "MaTinh", "MATINH_CU_TRU", "MA_TINH", "MA_TINH_CU_TRU" }),
-                                MaXaCuTru = GetSafeStringFromRow(row, new[] { "MaPhuongXa", "MAXA_CU_TRU", "MA_XA", "MA_PHUONG_XA", "MA_XA_CU_TRU" }),
-                                DiaChi = GetSafeStringFromRow(row, new[] { "SoNha", "DIA_CHI", "SO_NHA", "DIA_CHI_CHI_TIET" }),
-                                LyDoVV = GetSafeStringFromRow(row, new[] { "LyDoVaoVien", "LY_DO_VV" }),
-                                MaNgheNghiep = GetSafeStringFromRow(row, new[] { "MaNgheNghiep", "MA_NGHE_NGHIEP" }),
-                                MaLoaiKCB = GetSafeStringFromRow(row, new[] { "LoaiHinhKCB", "MA_LOAI_KCB" }),
-                                MaLK = GetSafeStringFromRow(row, new[] { "MaHoSo", "MA_HOSO", "MA_LK", "MA_LK_HOSO" }),
-                                NgayVao = GetSafeStringFromRow(row, new[] { "NgayVao", "NGAY_VAO" }),
-                                NguonChiTra = GetSafeStringFromRow(row, new[] { "NguonChiTra", "NGUON_CHI_TRA" }),
-                                DoiTuong = GetSafeStringFromRow(row, new[] { "DoiTuong", "DOI_TUONG" }),
-                                MaPhanLoaiSK = GetSafeStringFromRow(row, new[] { "PhanLoaiSucKhoe", "PHAN_LOAI_SK", "MA_PHAN_LOAI_SK" })
+                                HoTen = GetRowValue(row, new[] { "HoTen", "HO_TEN", "Ho va ten" }),
+                                NgaySinh = GetRowValue(row, new[] { "NgaySinh", "NGAY_SINH" }),
+                                GioiTinh = GetRowValue(row, new[] { "GioiTinh", "GIOI_TINH" }),
+                                SoCCCD = GetRowValue(row, new[] { "SoCCCD", "SO_CCCD", "CCCD" }),
+                                NgayCapCCCD = GetRowValue(row, new[] { "NgayCap", "NGAYCAP_CCCD", "NGAY_CAP" }),
+                                NoiCapCCCD = GetRowValue(row, new[] { "NoiCap", "NOICAP_CCCD", "NOI_CAP" }),
+                                DienThoai = GetRowValue(row, new[] { "DienThoai", "DIEN_THOAI", "SDT" }),
+                                MaDanToc = GetRowValue(row, new[] { "MaDanToc", "MA_DAN_TOC" }),
+                                MaTinhCuTru = GetRowValue(row, new[] { "MaTinh", "MATINH_CU_TRU", "MA_TINH", "MA_TINH_CU_TRU" }),
+                                MaXaCuTru = GetRowValue(row, new[] { "MaPhuongXa", "MAXA_CU_TRU", "MA_XA", "MA_PHUONG_XA", "MA_XA_CU_TRU" }),
+                                DiaChi = GetRowValue(row, new[] { "SoNha", "DIA_CHI", "SO_NHA", "DIA_CHI_CHI_TIET" }),
+                                LyDoVV = GetRowValue(row, new[] { "LyDoVaoVien", "LY_DO_VV" }),
+                                MaNgheNghiep = GetRowValue(row, new[] { "MaNgheNghiep", "MA_NGHE_NGHIEP" }),
+                                MaLoaiKCB = GetRowValue(row, new[] { "LoaiHinhKCB", "MA_LOAI_KCB" }),
+                                MaLK = GetRowValue(row, new[] { "MaHoSo", "MA_HOSO", "MA_LK", "MA_LK_HOSO" }),
+                                NgayVao = GetRowValue(row, new[] { "NgayVao", "NGAY_VAO" }),
+                                NguonChiTra = GetRowValue(row, new[] { "NguonChiTra", "NGUON_CHI_TRA" }),
+                                DoiTuong = GetRowValue(row, new[] { "DoiTuong", "DOI_TUONG" }),
+                                MaPhanLoaiSK = GetRowValue(row, new[] { "PhanLoaiSucKhoe", "PHAN_LOAI_SK", "MA_PHAN_LOAI_SK" })
                             };
                             dsBenhNhanRam.Add(p);
                         }

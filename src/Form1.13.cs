@@ -1,4 +1,3 @@
-using KhamSucKhoeLuuDong.Models;
 using Newtonsoft.Json;
 using System;
 using System.Drawing;

@@ -7,12 +7,6 @@ using System.Net.Http;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using KhamSucKhoeLuuDong.Clients;
-using KhamSucKhoeLuuDong.DAL;
-using KhamSucKhoeLuuDong.Models.EMR;
-using KhamSucKhoeLuuDong.XML;
-using KhamSucKhoeLuuDong.XML.Models;
-using KhamSucKhoeLuuDong.Controls;
 
 namespace KhamSucKhoeLuuDong
 {

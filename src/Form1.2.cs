@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using KskPatientModel;
 using System.Data.SqlClient;
 using ExcelDataReader;
 
@@ -31,7 +30,7 @@ namespace KhamSucKhoeLuuDong
         private DataSet _dsExcelFullRAM = null;
         private int dung = 0;
         private bool _isAutoRunning = false;
-        private List<Xml11ItemModel> _listCacheXml11Current = new List<Xml11ItemModel>();
+        private List<KskPatientModel.Xml11ItemModel> _listCacheXml11Current = new List<KskPatientModel.Xml11ItemModel>();
         private System.ComponentModel.IContainer components = null;
         public Form1()
         {
@@ -229,6 +228,19 @@ namespace KhamSucKhoeLuuDong
 
             // Cấu hình cho phép chỉnh sửa Text
             cboXaCuTru.DropDownStyle = ComboBoxStyle.DropDown;
+        }
+
+        private void KhoiTaoTimKiemCbTinh()
+        {
+            // Lưu trữ lại danh sách tỉnh gốc để cbTinhCuTru_TextUpdate lọc
+            dsTinhGoc.Clear();
+            foreach (var item in cbTinhCuTru.Items)
+            {
+                if (item is KeyValuePair<string, string> tinh) dsTinhGoc.Add(tinh);
+            }
+
+            // Cấu hình cho phép chỉnh sửa Text
+            cbTinhCuTru.DropDownStyle = ComboBoxStyle.DropDown;
         }
 
         private async void Form1_Shown(object sender, EventArgs e)

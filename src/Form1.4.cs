@@ -1,29 +1,4 @@
 using ExcelDataReader;
-using KhamSucKhoeLuuDong.BHXH;
-using KhamSucKhoeLuuDong.BHXH.Dto;
-using KhamSucKhoeLuuDong.FormXML1;
-using KhamSucKhoeLuuDong.FormXML10;
-using KhamSucKhoeLuuDong.FormXML11;
-using KhamSucKhoeLuuDong.FormXML13;
-using KhamSucKhoeLuuDong.FormXML14;
-using KhamSucKhoeLuuDong.FormXML15;
-using KhamSucKhoeLuuDong.FormXML15_2018;
-using KhamSucKhoeLuuDong.FormXML2;
-using KhamSucKhoeLuuDong.FormXML3;
-using KhamSucKhoeLuuDong.FormXML4;
-using KhamSucKhoeLuuDong.FormXML5;
-using KhamSucKhoeLuuDong.FormXML6;
-using KhamSucKhoeLuuDong.FormXML7;
-using KhamSucKhoeLuuDong.FormXML8;
-using KhamSucKhoeLuuDong.FormXML9;
-using KhamSucKhoeLuuDong.Helpers;
-using KhamSucKhoeLuuDong.Properties;
-using KhamSucKhoeLuuDong.WS.QuanTriEdit;
-using KhamSucKhoeLuuDong.WS.QuanTriLayDs;
-using KhamSucKhoeLuuDong.WS.TongHop;
-using KhamSucKhoeLuuDong.WS.TraCuu;
-using KhamSucKhoeLuuDong.Wss.Edit;
-using KhamSucKhoeLuuDong.Wss.LayDs;
 using Newtonsoft.Json;
 using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Crypto.Parameters;
@@ -495,6 +470,33 @@ public partial class Form1 : Form
                 }
             }
             return null;
+        }
+
+        // Đọc khóa PEM dán trên tab Thiết lập ("RSA PRIVATE KEY", "PRIVATE KEY" hoặc "PUBLIC KEY")
+        private static Org.BouncyCastle.Crypto.AsymmetricKeyParameter DocKhoaPem(string pem)
+        {
+            object obj = new Org.BouncyCastle.OpenSsl.PemReader(new System.IO.StringReader(pem)).ReadObject();
+            if (obj is Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair pair) return pair.Private;
+            return obj as Org.BouncyCastle.Crypto.AsymmetricKeyParameter ?? throw new ArgumentException("Khóa PEM không hợp lệ");
+        }
+
+        // Base64 của chữ ký RSA PKCS#1 v1.5 SHA-256 trên dữ liệu UTF-8
+        private static string SignRsaSha256(string data, string privateKeyPem)
+        {
+            var signer = SignerUtilities.GetSigner("SHA256WITHRSA");
+            signer.Init(true, DocKhoaPem(privateKeyPem));
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(data);
+            signer.BlockUpdate(bytes, 0, bytes.Length);
+            return Convert.ToBase64String(signer.GenerateSignature());
+        }
+
+        private static bool VerifyRsaSha256(string data, string signatureBase64, string publicKeyPem)
+        {
+            var signer = SignerUtilities.GetSigner("SHA256WITHRSA");
+            signer.Init(false, DocKhoaPem(publicKeyPem));
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(data);
+            signer.BlockUpdate(bytes, 0, bytes.Length);
+            return signer.VerifySignature(Convert.FromBase64String(signatureBase64));
         }
 
         // Hàm 3: Lấy giá trị từ DataRow an toàn (chống null reference và DBNull)

@@ -677,6 +677,49 @@ namespace KhamSucKhoeLuuDong
             // This runs whether or not the login above produced a token.
             await ExecuteSyncPushAsync();
         }
+
+        // Gộp các XML đã tạo (XML1 ... XML12) thành một hồ sơ HOSO, mỗi phần một FILEHOSO
+        private void btn_tao_xml_full_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                RichTextBox[] sections = { richTextBox_XML1, richTextBox_XML2, richTextBox_XML3, richTextBox_XML4,
+                    richTextBox_XML5, richTextBox_XML6, richTextBox_XML7, richTextBox_XML8, richTextBox_XML9,
+                    richTextBox_XML10, richTextBox_XML11, richTextBox_XML12 };
+                XElement hoSo = new XElement("HOSO");
+                for (int i = 0; i < sections.Length; i++)
+                {
+                    string text = sections[i].Text.Trim();
+                    if (string.IsNullOrEmpty(text)) continue;
+                    hoSo.Add(new XElement("FILEHOSO",
+                        new XElement("LOAIHOSO", "XML" + (i + 1)),
+                        new XElement("NOIDUNGFILE", XDocument.Parse(text).Root)));
+                }
+                richTextBox_XMLFull.Text = hoSo.HasElements
+                    ? XmlHelper.FormatXmlDocument(new XDocument(new XDeclaration("1.0", "utf-8", "yes"), hoSo))
+                    : "";
+            }
+            catch (Exception ex)
+            {
+                richTextBox_XMLFull.Text = "";
+                MessageBox.Show($"Lỗi khi tạo XML: {ex.Message}", "Lỗi",
+                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnSelectXmlFile_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog ofd = new OpenFileDialog())
+            {
+                ofd.Filter = "XML/JSON Files|*.xml;*.json";
+                ofd.Title = "Chọn file XML/JSON";
+
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    richTextBox_XMLFull.Text = File.ReadAllText(ofd.FileName);
+                }
+            }
+        }
         #endregion
     }
 }

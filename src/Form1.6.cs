@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json;
+using Formatting = Newtonsoft.Json.Formatting;
 
 namespace KhamSucKhoeLuuDong
 {
@@ -347,6 +348,41 @@ namespace KhamSucKhoeLuuDong
         /// a declined prompt, an error status or an exception. Unlike that method, it does not
         /// click btn_gui_tu_dong or set dung when the token or key is missing.
         /// </summary>
+        // JSON không thụt lề, mã hóa UTF-8 (không BOM) rồi Base64
+        private string ConvertJsonToBase64(string json)
+        {
+            string minified = Newtonsoft.Json.Linq.JToken.Parse(json).ToString(Formatting.None);
+            return Convert.ToBase64String(new UTF8Encoding(false).GetBytes(minified));
+        }
+
+        // XML không thụt lề, không xuống dòng, mã hóa UTF-8 (không BOM) rồi Base64
+        private string MinifyXmlToBase64(string xml)
+        {
+            var doc = System.Xml.Linq.XDocument.Parse(xml);
+            var settings = new XmlWriterSettings { Indent = false, Encoding = new UTF8Encoding(false) };
+            using (var ms = new MemoryStream())
+            {
+                using (var writer = XmlWriter.Create(ms, settings))
+                {
+                    doc.Save(writer);
+                }
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        // Chữ ký của bản tin push: ký chuỗi header nối bằng "|" kèm checksum SHA-256 (hex thường) của data
+        private string GenerateBYTChecksumSignatureFromPostmanSpec(string version, string senderId, string receiverId,
+            string txnType, string msgType, string dataType, string sendDatetime, string msgId, string dataBase64, string privateKeyPem)
+        {
+            string checksum;
+            using (var sha = SHA256.Create())
+            {
+                checksum = string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(dataBase64)).Select(b => b.ToString("x2")));
+            }
+            string signText = string.Join("|", version, senderId, receiverId, txnType, msgType, dataType, sendDatetime, msgId, checksum);
+            return SignRsaSha256(signText, privateKeyPem);
+        }
+
         private async Task<bool> ExecuteSyncPushAsync()
         {
             // =========================================================
@@ -433,7 +469,7 @@ namespace KhamSucKhoeLuuDong
                 }
 
                 // Called before signing and sending, so it runs even when the push later fails.
-                LuuFileXmlKskVaoThuMuc(rawInputText, isJsonFormat);
+                LuuFileXmlVaoThuMuc(rawInputText, isJsonFormat);
 
                 string version = !string.IsNullOrEmpty(_currentVersion) ? _currentVersion : "1.0.6";
                 string receiverId = !string.IsNullOrEmpty(_currentReceiverId) ? _currentReceiverId : "TTYQG";

@@ -3,9 +3,6 @@ using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Paddings;
 using Org.BouncyCastle.Crypto.Parameters;
 using ExcelDataReader;
-using KSKTool;
-using KSKTool.KySoFilePFX;
-using KSKTool.XmlFormer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -22,7 +19,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using static KSKTool.XmlFormer.Response_XML9_LichSuChiTiet;
 
 namespace KhamSucKhoeLuuDong
 {
@@ -140,6 +136,18 @@ namespace KhamSucKhoeLuuDong
             else if (string.IsNullOrEmpty(cboXaCuTru.Text))
             {
                 txtMaXaCuTru.Text = string.Empty;
+            }
+        }
+
+        private void cboMaTinhCuTru_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbTinhCuTru.SelectedItem is KeyValuePair<string, string> selectedItem)
+            {
+                txtMaTinhCuTru.Text = selectedItem.Key;
+            }
+            else
+            {
+                txtMaTinhCuTru.Text = string.Empty;
             }
         }
 
@@ -345,6 +353,11 @@ namespace KhamSucKhoeLuuDong
         }
         #region =========================== PHẦN 1: ĐỌC EXCEL ===============
         private void label16_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void tabXML1_Click(object sender, EventArgs e)
         {
 
         }

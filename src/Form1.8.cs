@@ -390,6 +390,25 @@ namespace KhamSucKhoeLuuDong
         }
 
         // Lấy dữ liệu từ giao diện
+        // Mã của lựa chọn hiện tại: Key của KeyValuePair, hoặc vị trí (tính từ 1) của mục thường
+        private string GetComboValue(ComboBox cbo)
+        {
+            if (cbo.SelectedItem is KeyValuePair<string, string> item) return item.Key;
+            return cbo.SelectedIndex >= 0 ? (cbo.SelectedIndex + 1).ToString() : "";
+        }
+
+        // Dưới 18 tuổi (theo ngày sinh trên form) là hồ sơ trẻ em, còn lại là người lớn
+        private string DeterminePatientTypeFromData()
+        {
+            if (DateTime.TryParseExact(mtxtNgaySinh.Text.Trim(), "dd/MM/yyyy",
+                CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime ngaySinh)
+                && ngaySinh.AddYears(18) > DateTime.Today)
+            {
+                return "Child";
+            }
+            return "Adult";
+        }
+
         private KskPatientModel LayDuLieuTuGiaoDien()
         {
             KskPatientModel patient = new KskPatientModel();

@@ -2,6 +2,954 @@ namespace KhamSucKhoeLuuDong
 {
     partial class Form1
     {
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabControlMain = new System.Windows.Forms.TabControl();
+            this.tabXML1 = new System.Windows.Forms.TabPage();
+            this.tabXML2_XML3 = new System.Windows.Forms.TabPage();
+            this.tabXML4_XML5_XML6 = new System.Windows.Forms.TabPage();
+            this.tabXML8_XML9 = new System.Windows.Forms.TabPage();
+            this.tabXML10_XML11_XML12 = new System.Windows.Forms.TabPage();
+            this.lblHO_TEN = new System.Windows.Forms.Label();
+            this.txtHoTen = new System.Windows.Forms.TextBox();
+            this.lblNGAY_SINH = new System.Windows.Forms.Label();
+            this.lblSO_CCCD = new System.Windows.Forms.Label();
+            this.txtSO_CCCD = new System.Windows.Forms.TextBox();
+            this.lblNGAYCAP_CCCD = new System.Windows.Forms.Label();
+            this.lblNOICAP_CCCD = new System.Windows.Forms.Label();
+            this.lblGIOI_TINH = new System.Windows.Forms.Label();
+            this.lblMA_DAN_TOC = new System.Windows.Forms.Label();
+            this.lblNHOM_MAU = new System.Windows.Forms.Label();
+            this.lblDIEN_THOAI = new System.Windows.Forms.Label();
+            this.txtDienThoai = new System.Windows.Forms.TextBox();
+            this.lblMA_NGHE_NGHIEP = new System.Windows.Forms.Label();
+            this.lblNOI_LAM_VIEC_HOC_TAP = new System.Windows.Forms.Label();
+            this.txtNOI_LAM_VIEC_HOC_TAP = new System.Windows.Forms.TextBox();
+            this.lblDIA_CHI = new System.Windows.Forms.Label();
+            this.txtDiaChi = new System.Windows.Forms.TextBox();
+            this.lblMATINH_CU_TRU = new System.Windows.Forms.Label();
+            this.txtMaTinhCuTru = new System.Windows.Forms.TextBox();
+            this.lblMAXA_CU_TRU = new System.Windows.Forms.Label();
+            this.txtMaXaCuTru = new System.Windows.Forms.TextBox();
+            this.lblTUAN_THAI = new System.Windows.Forms.Label();
+            this.txtTuanThai = new System.Windows.Forms.TextBox();
+            this.lblSINH_NON = new System.Windows.Forms.Label();
+            this.txtSINH_NON = new System.Windows.Forms.TextBox();
+            this.lblHO_TEN_NGUOI_DI_CUNG = new System.Windows.Forms.Label();
+            this.txtHoTenNguoiDiCung = new System.Windows.Forms.TextBox();
+            this.lblSO_CCCD_NGUOI_DI_CUNG = new System.Windows.Forms.Label();
+            this.txtSO_CCCD_NGUOI_DI_CUNG = new System.Windows.Forms.TextBox();
+            this.lblMOI_QUAN_HE_VOI_TRE = new System.Windows.Forms.Label();
+            this.lblDIEN_THOAI_NGUOI_DI_CUNG = new System.Windows.Forms.Label();
+            this.txtDienThoaiNguoiDiCung = new System.Windows.Forms.TextBox();
+            this.lblNGUOI_GIAM_HO = new System.Windows.Forms.Label();
+            this.txtNGUOI_GIAM_HO = new System.Windows.Forms.TextBox();
+            this.lblSO_CCCD_NGH = new System.Windows.Forms.Label();
+            this.txtSO_CCCD_NGH = new System.Windows.Forms.TextBox();
+            this.lblDIEN_THOAI_NGH = new System.Windows.Forms.Label();
+            this.txtDIEN_THOAI_NGH = new System.Windows.Forms.TextBox();
+            this.lblLY_DO_VV = new System.Windows.Forms.Label();
+            this.txtLY_DO_VV = new System.Windows.Forms.TextBox();
+            this.lblTS_TIEP_XUC_LAO = new System.Windows.Forms.Label();
+            this.lblTSBT_MAC_BENH = new System.Windows.Forms.Label();
+            this.txtTSBT_MAC_BENH = new System.Windows.Forms.TextBox();
+            this.lblTSBT_MA_BENH = new System.Windows.Forms.Label();
+            this.txtTSBT_MA_BENH = new System.Windows.Forms.TextBox();
+            this.lblTSGD_MAC_BENH = new System.Windows.Forms.Label();
+            this.txtTSGD_MAC_BENH = new System.Windows.Forms.TextBox();
+            this.lblTSGD_MA_BENH = new System.Windows.Forms.Label();
+            this.txtTSGDMacBenh = new System.Windows.Forms.TextBox();
+            this.grpXML2 = new System.Windows.Forms.GroupBox();
+            this.grpXML3 = new System.Windows.Forms.GroupBox();
+            this.lblMA_CSKCB = new System.Windows.Forms.Label();
+            this.txtMA_CSKCB = new System.Windows.Forms.TextBox();
+            this.lblMA_GTIN_CSKCB = new System.Windows.Forms.Label();
+            this.lblMA_LK = new System.Windows.Forms.Label();
+            this.txtMA_LK = new System.Windows.Forms.TextBox();
+            this.lblMA_LOAI_KCB = new System.Windows.Forms.Label();
+            this.lblNGAY_VAO = new System.Windows.Forms.Label();
+            this.lblTYPE = new System.Windows.Forms.Label();
+            this.txtTYPE = new System.Windows.Forms.TextBox();
+            this.lblNHIET_DO = new System.Windows.Forms.Label();
+            this.txtNHIET_DO = new System.Windows.Forms.TextBox();
+            this.lblDGDHST_NHIET_DO = new System.Windows.Forms.Label();
+            this.txtDGDHST_NHIET_DO = new System.Windows.Forms.TextBox();
+            this.lblMACH = new System.Windows.Forms.Label();
+            this.txtMACH = new System.Windows.Forms.TextBox();
+            this.lblDGDHST_MACH = new System.Windows.Forms.Label();
+            this.txtDGDHST_MACH = new System.Windows.Forms.TextBox();
+            this.lblNHIP_THO = new System.Windows.Forms.Label();
+            this.txtNHIP_THO = new System.Windows.Forms.TextBox();
+            this.lblDGDHST_NHIP_THO = new System.Windows.Forms.Label();
+            this.txtDGDHST_NHIP_THO = new System.Windows.Forms.TextBox();
+            this.lblVAN_DONG_CO = new System.Windows.Forms.Label();
+            this.lblKHOI_BAT_THUONG_DAU_CO = new System.Windows.Forms.Label();
+            this.lblCKDT_KHAM_MAT = new System.Windows.Forms.Label();
+            this.txtCKDT_KHAM_MAT = new System.Windows.Forms.TextBox();
+            this.lblCKDT_KHAM_TAI_MUI_HONG = new System.Windows.Forms.Label();
+            this.txtCKDT_KHAM_TAI_MUI_HONG = new System.Windows.Forms.TextBox();
+            this.lblCKDT_KHAM_RANG_HAM_MAT = new System.Windows.Forms.Label();
+            this.txtCKDT_KHAM_RANG_HAM_MAT = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_THAN_TN_SD = new System.Windows.Forms.Label();
+            this.lblNOI_KHOA_THAN_TN_SD_PL = new System.Windows.Forms.Label();
+            this.tlpXML8_9 = new System.Windows.Forms.TableLayoutPanel();
+            this.grpXML8 = new System.Windows.Forms.GroupBox();
+            this.lblXML8_BINH_THUONG = new System.Windows.Forms.Label();
+            this.txtXML8_BINH_THUONG = new System.Windows.Forms.TextBox();
+            this.lblXML8_NGUY_CO_MAC_LAO = new System.Windows.Forms.Label();
+            this.txtXML8_NGUY_CO_MAC_LAO = new System.Windows.Forms.TextBox();
+            this.lblXML8_VAN_DE_SUC_KHOE = new System.Windows.Forms.Label();
+            this.txtXML8_VAN_DE_SUC_KHOE = new System.Windows.Forms.TextBox();
+            this.lblXML8_KET_LUAN_BENH = new System.Windows.Forms.Label();
+            this.txtXML8_KET_LUAN_BENH = new System.Windows.Forms.TextBox();
+            this.lblXML8_GHI_RO_VAN_DE_SUC_KHOE = new System.Windows.Forms.Label();
+            this.txtXML8_GHI_RO_VAN_DE_SUC_KHOE = new System.Windows.Forms.TextBox();
+            this.lblXML8_HEN_KHAM_LAN_SAU = new System.Windows.Forms.Label();
+            this.txtXML8_HEN_KHAM_LAN_SAU = new System.Windows.Forms.TextBox();
+            this.lblXML8_CHUYEN_CSKCB = new System.Windows.Forms.Label();
+            this.txtXML8_CHUYEN_CSKCB = new System.Windows.Forms.TextBox();
+            this.grpXML9 = new System.Windows.Forms.GroupBox();
+            this.pnlXML9Scroll = new System.Windows.Forms.Panel();
+            this.lblXML9_TSGD_MAC_BENH = new System.Windows.Forms.Label();
+            this.txtXML9_TSGD_MAC_BENH = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSGD_MA_BENH = new System.Windows.Forms.Label();
+            this.txtTSGD_MA_BENH = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_DANG_DIEU_TRI_BENH = new System.Windows.Forms.Label();
+            this.txtTSBT_DANG_DIEU_TRI_BENH = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_TRONG_5_NAM_QUA = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_TRONG_5_NAM_QUA = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_THAN_KINH = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_THAN_KINH = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_MAT = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_MAT = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_TAI = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_TAI = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_TIM = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_TIM = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_PHAU_THUAT_TIM = new System.Windows.Forms.Label();
+            this.txtTSBT_PHAU_THUAT_TIM = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_TANG_HUYET_AP = new System.Windows.Forms.Label();
+            this.txtTSBT_TANG_HUYET_AP = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_KHO_THO = new System.Windows.Forms.Label();
+            this.txtTSBT_KHO_THO = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_PHOI = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_PHOI = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_THAN = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_THAN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_NGHIEN_RUOU = new System.Windows.Forms.Label();
+            this.txtTSBT_NGHIEN_RUOU = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_DAI_THAO_DUONG = new System.Windows.Forms.Label();
+            this.txtTSBT_DAI_THAO_DUONG = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_TAM_THAN = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_TAM_THAN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_MAT_Y_THUC = new System.Windows.Forms.Label();
+            this.txtTSBT_MAT_Y_THUC = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_NGAT = new System.Windows.Forms.Label();
+            this.txtTSBT_NGAT = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_TIEU_HOA = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_TIEU_HOA = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_ROI_LOAN_GIAC_NGU = new System.Windows.Forms.Label();
+            this.txtTSBT_ROI_LOAN_GIAC_NGU = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_TAI_BIEN = new System.Windows.Forms.Label();
+            this.txtTSBT_TAI_BIEN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_COT_SONG = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_COT_SONG = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_RUOU_THUONG_XUYEN = new System.Windows.Forms.Label();
+            this.txtTSBT_RUOU_THUONG_XUYEN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_MA_TUY = new System.Windows.Forms.Label();
+            this.txtTSBT_MA_TUY = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_BENH_KHAC = new System.Windows.Forms.Label();
+            this.txtTSBT_BENH_KHAC = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_MA_BENH_KHAC = new System.Windows.Forms.Label();
+            this.txtTSBT_MA_BENH_KHAC = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_TEN_THUOC_LIEU_LUONG = new System.Windows.Forms.Label();
+            this.txtTSBT_TEN_THUOC_LIEU_LUONG = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_THAI_SAN = new System.Windows.Forms.Label();
+            this.txtTSBT_THAI_SAN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_MA_BENH_THAI_SAN = new System.Windows.Forms.Label();
+            this.txtTSBT_MA_BENH_THAI_SAN = new System.Windows.Forms.TextBox();
+            this.lblXML9_TSBT_TEN_THUOC_THAI_SAN = new System.Windows.Forms.Label();
+            this.txtTSBT_TEN_THUOC_THAI_SAN = new System.Windows.Forms.TextBox();
+            this.gbXML10 = new System.Windows.Forms.GroupBox();
+            this.xml10_lblChieuCao = new System.Windows.Forms.Label();
+            this.txtCHIEU_CAO = new System.Windows.Forms.TextBox();
+            this.xml10_lblCanNang = new System.Windows.Forms.Label();
+            this.xml10_txtCanNang = new System.Windows.Forms.TextBox();
+            this.xml10_lblBMI = new System.Windows.Forms.Label();
+            this.txtCHI_SO_BMI = new System.Windows.Forms.TextBox();
+            this.xml10_lblMach = new System.Windows.Forms.Label();
+            this.txtMACH_XML10 = new System.Windows.Forms.TextBox();
+            this.xml10_lblHuyetAp = new System.Windows.Forms.Label();
+            this.txtHUYET_AP = new System.Windows.Forms.TextBox();
+            this.xml10_lblPhanLoaiTL = new System.Windows.Forms.Label();
+            this.txtKHAM_THE_LUC_PL = new System.Windows.Forms.TextBox();
+            this.gbXML11 = new System.Windows.Forms.GroupBox();
+            this.dgvXML11 = new System.Windows.Forms.DataGridView();
+            this.xml11_colMaDichVu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colMaChiSo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colGiaTri = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colDonViDo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colMoTa = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colKetLuan = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.xml11_colXemAnh = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.gbXML12 = new System.Windows.Forms.GroupBox();
+            this.xml12_chkBinhThuong = new System.Windows.Forms.CheckBox();
+            this.xml12_chkNguyCoLao = new System.Windows.Forms.CheckBox();
+            this.xml12_chkVanDeSK = new System.Windows.Forms.CheckBox();
+            this.xml12_chkHenKham = new System.Windows.Forms.CheckBox();
+            this.xml12_chkChuyenCSKCB = new System.Windows.Forms.CheckBox();
+            this.xml12_lblKetLuanBenh = new System.Windows.Forms.Label();
+            this.xml12_txtKetLuanBenh = new System.Windows.Forms.TextBox();
+            this.xml12_lblPhanLoaiSK = new System.Windows.Forms.Label();
+            this.xml12_txtPhanLoaiSK = new System.Windows.Forms.TextBox();
+            this.xml12_lblGhiRoVDSK = new System.Windows.Forms.Label();
+            this.xml12_txtGhiRoVDSK = new System.Windows.Forms.TextBox();
+            this.xml12_lblCacVDSK = new System.Windows.Forms.Label();
+            this.xml12_txtCacVDSK = new System.Windows.Forms.TextBox();
+            this.xml12_lblCacBenhTat = new System.Windows.Forms.Label();
+            this.xml12_txtCacBenhTat = new System.Windows.Forms.TextBox();
+            this.grpXML4 = new System.Windows.Forms.GroupBox();
+            this.lblCHIEU_DAI = new System.Windows.Forms.Label();
+            this.txtCHIEU_DAI = new System.Windows.Forms.TextBox();
+            this.lblCHIEU_DAI_TUOI_SD = new System.Windows.Forms.Label();
+            this.txtCHIEU_DAI_TUOI_SD = new System.Windows.Forms.TextBox();
+            this.lblCAN_NANG = new System.Windows.Forms.Label();
+            this.txtCAN_NANG = new System.Windows.Forms.TextBox();
+            this.lblCAN_NANG_TUOI_SD = new System.Windows.Forms.Label();
+            this.txtCAN_NANG_TUOI_SD = new System.Windows.Forms.TextBox();
+            this.lblVONG_DAU = new System.Windows.Forms.Label();
+            this.txtVONG_DAU = new System.Windows.Forms.TextBox();
+            this.lblDG_VONG_DAU = new System.Windows.Forms.Label();
+            this.txtDG_VONG_DAU = new System.Windows.Forms.TextBox();
+            this.lblCHU_VI_VONG_CANH_TAY = new System.Windows.Forms.Label();
+            this.txtCHU_VI_VONG_CANH_TAY = new System.Windows.Forms.TextBox();
+            this.lblDGDD_BINH_THUONG = new System.Windows.Forms.Label();
+            this.txtDGDD_BINH_THUONG = new System.Windows.Forms.TextBox();
+            this.lblPHU_DINH_DUONG = new System.Windows.Forms.Label();
+            this.txtPHU_DINH_DUONG = new System.Windows.Forms.TextBox();
+            this.lblDGDD_THIEU_MAU = new System.Windows.Forms.Label();
+            this.txtDGDD_THIEU_MAU = new System.Windows.Forms.TextBox();
+            this.lblDGDD_COI_XUONG = new System.Windows.Forms.Label();
+            this.txtDGDD_COI_XUONG = new System.Windows.Forms.TextBox();
+            this.lblSUY_DINH_DUONG = new System.Windows.Forms.Label();
+            this.txtSUY_DINH_DUONG = new System.Windows.Forms.TextBox();
+            this.lblTHUA_CAN_BEO_PHI = new System.Windows.Forms.Label();
+            this.txtTHUA_CAN_BEO_PHI = new System.Windows.Forms.TextBox();
+            this.lblMAU_SAC_DA = new System.Windows.Forms.Label();
+            this.txtMAU_SAC_DA = new System.Windows.Forms.TextBox();
+            this.lblLONG_BAN_TAY = new System.Windows.Forms.Label();
+            this.txtLONG_BAN_TAY = new System.Windows.Forms.TextBox();
+            this.lblTHOP = new System.Windows.Forms.Label();
+            this.txtTHOP = new System.Windows.Forms.TextBox();
+            this.lblHINH_DANG_DAU = new System.Windows.Forms.Label();
+            this.txtHINH_DANG_DAU = new System.Windows.Forms.TextBox();
+            this.lblNHIP_THO_KHONG_DEU = new System.Windows.Forms.Label();
+            this.txtNHIP_THO_KHONG_DEU = new System.Windows.Forms.TextBox();
+            this.lblTHO_RUT_LOM_LONG_NGUC = new System.Windows.Forms.Label();
+            this.txtTHO_RUT_LOM_LONG_NGUC = new System.Windows.Forms.TextBox();
+            this.lblSUY_HO_HAP = new System.Windows.Forms.Label();
+            this.txtSUY_HO_HAP = new System.Windows.Forms.TextBox();
+            this.lblPHAN_XA_BU = new System.Windows.Forms.Label();
+            this.txtPHAN_XA_BU = new System.Windows.Forms.TextBox();
+            this.lblPHAN_XA_MORO = new System.Windows.Forms.Label();
+            this.txtPHAN_XA_MORO = new System.Windows.Forms.TextBox();
+            this.lblTU_CHI_KHOP = new System.Windows.Forms.Label();
+            this.txtTU_CHI_KHOP = new System.Windows.Forms.TextBox();
+            this.lblKHONG_KINH_MAT_PHAI = new System.Windows.Forms.Label();
+            this.txtKHONG_KINH_MAT_PHAI = new System.Windows.Forms.TextBox();
+            this.lblKHONG_KINH_MAT_TRAI = new System.Windows.Forms.Label();
+            this.txtKHONG_KINH_MAT_TRAI = new System.Windows.Forms.TextBox();
+            this.lblBENH_KHAC_MAT = new System.Windows.Forms.Label();
+            this.txtBENH_KHAC_MAT = new System.Windows.Forms.TextBox();
+            this.lblBENH_TAI_MUI_HONG = new System.Windows.Forms.Label();
+            this.txtBENH_KHAC_TAI_MUI_HONG = new System.Windows.Forms.TextBox();
+            this.lblBENH_RANG_HAM_MAT = new System.Windows.Forms.Label();
+            this.txtBENH_KHAC_RANG_HAM_MAT = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_TUAN_HOAN = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_TUAN_HOAN = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_TUAN_HOAN_PL = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_TUAN_HOAN_PL = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_HO_HAP = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_HO_HAP = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_HO_HAP_PL = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_HO_HAP_PL = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_TIEU_HOA = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_TIEU_HOA = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_TIEU_HOA_PL = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_THAN_TN_SD_PL = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_THAN_KINH = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_THAN_KINH = new System.Windows.Forms.TextBox();
+            this.lblNOI_KHOA_THAN_KINH_PL = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_THAN_KINH_PL = new System.Windows.Forms.TextBox();
+            this.lblKET_QUA_KHAM_NGOAI_KHOA = new System.Windows.Forms.Label();
+            this.txtKET_QUA_KHAM_NGOAI_KHOA = new System.Windows.Forms.TextBox();
+            this.lblKHAM_NGOAI_KHOA_PL = new System.Windows.Forms.Label();
+            this.txtKHAM_NGOAI_KHOA_PL = new System.Windows.Forms.TextBox();
+            this.lblKET_QUA_KHAM_DA_LIEU = new System.Windows.Forms.Label();
+            this.txtKET_QUA_KHAM_DA_LIEU = new System.Windows.Forms.TextBox();
+            this.lblKHAM_DA_LIEU_PL = new System.Windows.Forms.Label();
+            this.txtKHAM_DA_LIEU_PL = new System.Windows.Forms.TextBox();
+            this.lblKET_QUA_KHAM_SAN_PHU_KHOA = new System.Windows.Forms.Label();
+            this.txtKET_QUA_KHAM_SAN_PHU_KHOA = new System.Windows.Forms.TextBox();
+            this.lblKHAM_SAN_PHU_KHOA_PL = new System.Windows.Forms.Label();
+            this.txtKHAM_SAN_PHU_KHOA_PL = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.tabPage_Login = new System.Windows.Forms.TabPage();
+            this.txtMsgId = new System.Windows.Forms.RichTextBox();
+            this.txtBearerToken = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_login_log = new System.Windows.Forms.RichTextBox();
+            this.cbo_XmlOrJson = new System.Windows.Forms.ComboBox();
+            this.cbo_P_or_S = new System.Windows.Forms.ComboBox();
+            this.btnLogin = new System.Windows.Forms.Button();
+            this.txtPassword = new System.Windows.Forms.TextBox();
+            this.txtUsername = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.tabPage_API = new System.Windows.Forms.TabPage();
+            this.cbo_DanToc = new System.Windows.Forms.ComboBox();
+            this.cbo_GioiTinh = new System.Windows.Forms.ComboBox();
+            this.cboNoiCapCCCD = new System.Windows.Forms.ComboBox();
+            this.cbo_NhomMau = new System.Windows.Forms.ComboBox();
+            this.cboNgheNghiep = new System.Windows.Forms.ComboBox();
+            this.cbo_LoaiHinhKCB = new System.Windows.Forms.ComboBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.tabPage_Log = new System.Windows.Forms.TabPage();
+            this.richTextBox_LOG = new System.Windows.Forms.RichTextBox();
+            this.btnConvertToBase64 = new System.Windows.Forms.Button();
+            this.btnGuiXML = new System.Windows.Forms.Button();
+            this.richTextBox_XMLFull = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_json_send = new System.Windows.Forms.RichTextBox();
+            this.txtXmlInput = new System.Windows.Forms.RichTextBox();
+            this.txtPrivateKey = new System.Windows.Forms.RichTextBox();
+            this.txtPublicKey = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.txt_address = new System.Windows.Forms.Button();
+            this.txt_password_130 = new System.Windows.Forms.TextBox();
+            this.txt_password_his = new System.Windows.Forms.TextBox();
+            this.txt_username_130 = new System.Windows.Forms.TextBox();
+            this.txt_username_his = new System.Windows.Forms.TextBox();
+            this.txt_server_130 = new System.Windows.Forms.TextBox();
+            this.txt_server_his = new System.Windows.Forms.TextBox();
+            this.cbo_data_130 = new System.Windows.Forms.ComboBox();
+            this.cbo_data_his = new System.Windows.Forms.ComboBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.btn_tao_xml1 = new System.Windows.Forms.Button();
+            this.richTextBox_XML1 = new System.Windows.Forms.RichTextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.btnSelectXmlFile = new System.Windows.Forms.Button();
+            this.cboMoiQuanHeVoiTre = new System.Windows.Forms.ComboBox();
+            this.cboTiepXucLao = new System.Windows.Forms.ComboBox();
+            this.richTextBox_XML4 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML3 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML2 = new System.Windows.Forms.RichTextBox();
+            this.cbo_DoiTuongKham = new System.Windows.Forms.ComboBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.cbo_NguonChiTra = new System.Windows.Forms.ComboBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.lbl_loai = new System.Windows.Forms.Label();
+            this.btn_tao_xml2 = new System.Windows.Forms.Button();
+            this.btn_tao_xml4 = new System.Windows.Forms.Button();
+            this.btn_tao_xml3 = new System.Windows.Forms.Button();
+            this.btn_tao_xml_full = new System.Windows.Forms.Button();
+            this.richTextBox_XML7 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML8 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML9 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML12 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML11 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML10 = new System.Windows.Forms.RichTextBox();
+            this.txtSenderId = new System.Windows.Forms.TextBox();
+            this.cboXaCuTru = new System.Windows.Forms.ComboBox();
+            this.cbTinhCuTru = new System.Windows.Forms.ComboBox();
+            this.txtMaNgheNghiep = new System.Windows.Forms.TextBox();
+            this.mtxtNgaySinh = new System.Windows.Forms.MaskedTextBox();
+            this.txtMaDoiTuong = new System.Windows.Forms.TextBox();
+            this.btn_tao_xml12 = new System.Windows.Forms.Button();
+            this.cboPhanLoaiSucKhoe = new System.Windows.Forms.ComboBox();
+            this.cboMaLoaiKCB = new System.Windows.Forms.ComboBox();
+            this.mtxtNgayCap = new System.Windows.Forms.MaskedTextBox();
+            this.btn_nap_bn = new System.Windows.Forms.Button();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txt_ma_kcb = new System.Windows.Forms.TextBox();
+            this.txtMaDanToc = new System.Windows.Forms.TextBox();
+            this.tabPage_Inport_Excel = new System.Windows.Forms.TabPage();
+            this.txt_file_path = new System.Windows.Forms.TextBox();
+            this.btn_Open_Excel = new System.Windows.Forms.Button();
+            this.dataGridView_Excel = new System.Windows.Forms.DataGridView();
+            this.maskedNgayVao = new System.Windows.Forms.MaskedTextBox();
+            this.btn_gui_tu_dong = new System.Windows.Forms.Button();
+            this.lbl_status = new System.Windows.Forms.Label();
+            this.btn_tao_xml7 = new System.Windows.Forms.Button();
+            this.btn_tao_xml9 = new System.Windows.Forms.Button();
+            this.btn_tao_xml8 = new System.Windows.Forms.Button();
+            this.btn_tao_xml11 = new System.Windows.Forms.Button();
+            this.btn_tao_xml10 = new System.Windows.Forms.Button();
+            this.cbo_Sheets = new System.Windows.Forms.ComboBox();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxXML7Duoi6 = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtVAN_DONG_CO = new System.Windows.Forms.TextBox();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.txtDAP_UNG_AM_THANH = new System.Windows.Forms.TextBox();
+            this.txtMI_MAT_KET_MAC = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.txtTAI_MANG_NHI = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.txtVI_TRI_HAI_MAT = new System.Windows.Forms.TextBox();
+            this.txtDONG_TU = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.txtKHOI_BAT_THUONG_DAU_CO = new System.Windows.Forms.TextBox();
+            this.txtLAC_MAT = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.txtRANG_SUA_SO_SINH = new System.Windows.Forms.TextBox();
+            this.txtCHAY_NUOC_MUI = new System.Windows.Forms.TextBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.txtHINH_DANG_MIENG = new System.Windows.Forms.TextBox();
+            this.txtHINH_DANG_MUI = new System.Windows.Forms.TextBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.txtHONG = new System.Windows.Forms.TextBox();
+            this.txtCHAY_MU_NUOC_TAI = new System.Windows.Forms.TextBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.txtNGHET_MUI = new System.Windows.Forms.TextBox();
+            this.txtKHOI_SUNG_SAU_TAI = new System.Windows.Forms.TextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_THAN_TN_SD = new System.Windows.Forms.TextBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.txtHAM_DUOI = new System.Windows.Forms.TextBox();
+            this.txtCO_KINH_MAT_TRAI = new System.Windows.Forms.TextBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.txtTAI_PHAI_NOI_THAM = new System.Windows.Forms.TextBox();
+            this.txtTAI_TRAI_NOI_THAM = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.txtTAI_PHAI_NOI_THUONG = new System.Windows.Forms.TextBox();
+            this.txtHAM_TREN = new System.Windows.Forms.TextBox();
+            this.txtCO_KINH_MAT_PHAI = new System.Windows.Forms.TextBox();
+            this.txtTAI_TRAI_NOI_THUONG = new System.Windows.Forms.TextBox();
+            this.groupBoxXMl7Tren18 = new System.Windows.Forms.GroupBox();
+            this.btn_tao_xml5 = new System.Windows.Forms.Button();
+            this.btn_tao_xml6 = new System.Windows.Forms.Button();
+            this.grpXML6 = new System.Windows.Forms.GroupBox();
+            this.lblTIEM_CHUNG_BCG_SS = new System.Windows.Forms.Label();
+            this.txtTIEM_CHUNG_BCG_SS = new System.Windows.Forms.TextBox();
+            this.lblTIEM_CHUNG_VGB_SS_MUI1 = new System.Windows.Forms.Label();
+            this.txtTIEM_CHUNG_VGB_SS_MUI1 = new System.Windows.Forms.TextBox();
+            this.lblTIEM_CHUNG_DAY_DU_THEO_DO_TUOI = new System.Windows.Forms.Label();
+            this.txtTIEM_CHUNG_DAY_DU_THEO_DO_TUOI = new System.Windows.Forms.TextBox();
+            this.richTextBox_XML5 = new System.Windows.Forms.RichTextBox();
+            this.richTextBox_XML6 = new System.Windows.Forms.RichTextBox();
+            this.grpXML5 = new System.Windows.Forms.GroupBox();
+            this.lblPT_TTBT_THEO_DO_TUOI = new System.Windows.Forms.Label();
+            this.txtPT_TTBT_THEO_DO_TUOI = new System.Windows.Forms.TextBox();
+            this.lblPT_VDBT_THEO_DO_TUOI = new System.Windows.Forms.Label();
+            this.txtPT_VDBT_THEO_DO_TUOI = new System.Windows.Forms.TextBox();
+            this.lblNGUY_CO_TU_KY = new System.Windows.Forms.Label();
+            this.txtNGUY_CO_TU_KY = new System.Windows.Forms.TextBox();
+            this.label62 = new System.Windows.Forms.Label();
+            this.txtQUAN_SAT_DANG_DI = new System.Windows.Forms.TextBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.txtTIENG_THO_BAT_THUONG = new System.Windows.Forms.TextBox();
+            this.txtNAM_MIENG = new System.Windows.Forms.TextBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.txtTRUONG_LUC_CO = new System.Windows.Forms.TextBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.txtSAU_MANG_BAM_LO = new System.Windows.Forms.TextBox();
+            this.label58 = new System.Windows.Forms.Label();
+            this.txtCAM_NHO_TUT_VE_SAU = new System.Windows.Forms.TextBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.txtDINH_THANG_LUOI = new System.Windows.Forms.TextBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.txtHINH_DANG_LUOI = new System.Windows.Forms.TextBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_TAM_THAN = new System.Windows.Forms.TextBox();
+            this.txtNOI_KHOA_NOI_TIET = new System.Windows.Forms.TextBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.txtNOI_KHOA_CO_XUONG_KHOP = new System.Windows.Forms.TextBox();
+            this.txtNOI_KHOA_NOI_TIET_PL = new System.Windows.Forms.TextBox();
+            this.txtNOI_KHOA_TAM_THAN_PL = new System.Windows.Forms.TextBox();
+            this.txtNOI_KHOA_CO_XUONG_KHOP_PL = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.txtKHAM_MAT_PL = new System.Windows.Forms.TextBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.txtMACH_NGOAI_VI = new System.Windows.Forms.TextBox();
+            this.label66 = new System.Windows.Forms.Label();
+            this.txtVI_TRI_MOM_TIM = new System.Windows.Forms.TextBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.txtNGHE_PHOI = new System.Windows.Forms.TextBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.txtHINH_DANG_BUNG_RON = new System.Windows.Forms.TextBox();
+            this.label74 = new System.Windows.Forms.Label();
+            this.txtGAN_LACH_TO = new System.Windows.Forms.TextBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.txtPHAN_XA_NAM = new System.Windows.Forms.TextBox();
+            this.txtTIENG_TIM = new System.Windows.Forms.TextBox();
+            this.txtVAN_DONG_KHONG_DOI_XUNG = new System.Windows.Forms.TextBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.txtCO_QUAN_SINH_DUC_NGOAI = new System.Windows.Forms.TextBox();
+            this.txtKHOI_BAT_THUONG = new System.Windows.Forms.TextBox();
+            this.label69 = new System.Windows.Forms.Label();
+            this.txtLO_HAU_MON = new System.Windows.Forms.TextBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.txtKHOP_HANG = new System.Windows.Forms.TextBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.txtPHAN_XA_CO = new System.Windows.Forms.TextBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.txtKIEM_TRA_LUNG_COT_SONG = new System.Windows.Forms.TextBox();
+            this.txtNOI_KHOA_TIEU_HOA_PL = new System.Windows.Forms.TextBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.txtNHI_KHOA_HO_HAP = new System.Windows.Forms.TextBox();
+            this.txtNHI_KHOA_LAM_SANG_KHAC = new System.Windows.Forms.TextBox();
+            this.txtNHI_KHOA_TAM_THAN = new System.Windows.Forms.TextBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.txtNHI_KHOA_THAN_KINH = new System.Windows.Forms.TextBox();
+            this.txtNHI_KHOA_THAN_TN_SD = new System.Windows.Forms.TextBox();
+            this.txtNHI_KHOA_TIEU_HOA = new System.Windows.Forms.TextBox();
+            this.txtNHI_KHOA_TUAN_HOAN = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.txtCKDT_NHI_KHOA_HO_HAP = new System.Windows.Forms.TextBox();
+            this.txtCKDT_NHI_KHOA_LAM_SANG_KHAC = new System.Windows.Forms.TextBox();
+            this.txtCKDT_NHI_KHOA_TAM_THAN = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.txtCKDT_NHI_KHOA_THAN_KINH = new System.Windows.Forms.TextBox();
+            this.txtCKDT_NHI_KHOA_THAN_TN_SD = new System.Windows.Forms.TextBox();
+            this.txtCKDT_NHI_KHOA_TIEU_HOA = new System.Windows.Forms.TextBox();
+            this.txtCKDT_NHI_KHOA_TUAN_HOAN = new System.Windows.Forms.TextBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.txtKHAM_RANG_HAM_MAT_PL = new System.Windows.Forms.TextBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.txtKHAM_TAI_MUI_HONG_PL = new System.Windows.Forms.TextBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.btnKiemTra = new System.Windows.Forms.Button();
+            this.btn_tai_mau = new System.Windows.Forms.Button();
+            this.btn_gui_thu_1_dong = new System.Windows.Forms.Button();
+            this.btn_fix = new System.Windows.Forms.Button();
+            this.cbo_nhom_sua = new System.Windows.Forms.ComboBox();
+            this.btnUpdate = new System.Windows.Forms.Button();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label_ver = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Excel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvXML11)).BeginInit();
+            this.tabControlMain.SuspendLayout();
+            this.tabPage_Login.SuspendLayout();
+            this.tabPage_Inport_Excel.SuspendLayout();
+            this.tabXML1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.tabXML2_XML3.SuspendLayout();
+            this.grpXML6.SuspendLayout();
+            this.grpXML5.SuspendLayout();
+            this.grpXML4.SuspendLayout();
+            this.grpXML2.SuspendLayout();
+            this.grpXML3.SuspendLayout();
+            this.tabXML4_XML5_XML6.SuspendLayout();
+            this.groupBoxXML7Duoi6.SuspendLayout();
+            this.groupBoxXMl7Tren18.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.tabXML8_XML9.SuspendLayout();
+            this.tlpXML8_9.SuspendLayout();
+            this.grpXML8.SuspendLayout();
+            this.grpXML9.SuspendLayout();
+            this.pnlXML9Scroll.SuspendLayout();
+            this.tabXML10_XML11_XML12.SuspendLayout();
+            this.gbXML12.SuspendLayout();
+            this.gbXML11.SuspendLayout();
+            this.gbXML10.SuspendLayout();
+            this.tabPage_API.SuspendLayout();
+            this.tabPage_Log.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControlMain
+            // 
+            this.tabControlMain.Controls.Add(this.tabPage_Login);
+            this.tabControlMain.Controls.Add(this.tabPage_Inport_Excel);
+            this.tabControlMain.Controls.Add(this.tabXML1);
+            this.tabControlMain.Controls.Add(this.tabXML2_XML3);
+            this.tabControlMain.Controls.Add(this.tabXML4_XML5_XML6);
+            this.tabControlMain.Controls.Add(this.tabXML8_XML9);
+            this.tabControlMain.Controls.Add(this.tabXML10_XML11_XML12);
+            this.tabControlMain.Controls.Add(this.tabPage_API);
+            this.tabControlMain.Controls.Add(this.tabPage_Log);
+            this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMain.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControlMain.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tabControlMain.Location = new System.Drawing.Point(0, 0);
+            this.tabControlMain.Name = "tabControlMain";
+            this.tabControlMain.SelectedIndex = 0;
+            this.tabControlMain.Size = new System.Drawing.Size(1433, 748);
+            this.tabControlMain.TabIndex = 0;
+            this.tabControlMain.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControlMain_DrawItem);
+            // 
+            // tabPage_Login
+            // 
+            this.tabPage_Login.Controls.Add(this.label2);
+            this.tabPage_Login.Controls.Add(this.txtUsername);
+            this.tabPage_Login.Controls.Add(this.label4);
+            this.tabPage_Login.Controls.Add(this.txtPassword);
+            this.tabPage_Login.Controls.Add(this.label6);
+            this.tabPage_Login.Controls.Add(this.cbo_P_or_S);
+            this.tabPage_Login.Controls.Add(this.label7);
+            this.tabPage_Login.Controls.Add(this.cbo_XmlOrJson);
+            this.tabPage_Login.Controls.Add(this.btnLogin);
+            this.tabPage_Login.Controls.Add(this.label8);
+            this.tabPage_Login.Controls.Add(this.txtBearerToken);
+            this.tabPage_Login.Controls.Add(this.label9);
+            this.tabPage_Login.Controls.Add(this.txtMsgId);
+            this.tabPage_Login.Controls.Add(this.label10);
+            this.tabPage_Login.Controls.Add(this.richTextBox_login_log);
+            this.tabPage_Login.Location = new System.Drawing.Point(4, 24);
+            this.tabPage_Login.Name = "tabPage_Login";
+            this.tabPage_Login.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage_Login.Size = new System.Drawing.Size(1425, 720);
+            this.tabPage_Login.TabIndex = 0;
+            this.tabPage_Login.Text = "Đăng nhập";
+            this.tabPage_Login.UseVisualStyleBackColor = true;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(20, 23);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(88, 15);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "Tên đăng nhập:";
+            // 
+            // txtUsername
+            // 
+            this.txtUsername.Location = new System.Drawing.Point(130, 20);
+            this.txtUsername.Name = "txtUsername";
+            this.txtUsername.Size = new System.Drawing.Size(300, 23);
+            this.txtUsername.TabIndex = 1;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(20, 55);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(60, 15);
+            this.label4.TabIndex = 2;
+            this.label4.Text = "Mật khẩu:";
+            // 
+            // txtPassword
+            // 
+            this.txtPassword.Location = new System.Drawing.Point(130, 52);
+            this.txtPassword.Name = "txtPassword";
+            this.txtPassword.PasswordChar = '*';
+            this.txtPassword.Size = new System.Drawing.Size(300, 23);
+            this.txtPassword.TabIndex = 3;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(20, 87);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(53, 15);
+            this.label6.TabIndex = 4;
+            this.label6.Text = "Cổng API:";
+            // 
+            // cbo_P_or_S
+            // 
+            this.cbo_P_or_S.FormattingEnabled = true;
+            this.cbo_P_or_S.Items.AddRange(new object[] { "https://portal.example", "https://portal-test.example" });
+            this.cbo_P_or_S.Location = new System.Drawing.Point(130, 84);
+            this.cbo_P_or_S.Name = "cbo_P_or_S";
+            this.cbo_P_or_S.Size = new System.Drawing.Size(300, 23);
+            this.cbo_P_or_S.TabIndex = 5;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(20, 119);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(66, 15);
+            this.label7.TabIndex = 6;
+            this.label7.Text = "Định dạng:";
+            // 
+            // cbo_XmlOrJson
+            // 
+            this.cbo_XmlOrJson.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_XmlOrJson.FormattingEnabled = true;
+            this.cbo_XmlOrJson.Items.AddRange(new object[] { "XML", "JSON" });
+            this.cbo_XmlOrJson.Location = new System.Drawing.Point(130, 116);
+            this.cbo_XmlOrJson.Name = "cbo_XmlOrJson";
+            this.cbo_XmlOrJson.Size = new System.Drawing.Size(120, 23);
+            this.cbo_XmlOrJson.TabIndex = 7;
+            // 
+            // btnLogin
+            // 
+            this.btnLogin.Location = new System.Drawing.Point(130, 150);
+            this.btnLogin.Name = "btnLogin";
+            this.btnLogin.Size = new System.Drawing.Size(120, 27);
+            this.btnLogin.TabIndex = 8;
+            this.btnLogin.Text = "Đăng nhập";
+            this.btnLogin.UseVisualStyleBackColor = true;
+            this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(460, 23);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(77, 15);
+            this.label8.TabIndex = 9;
+            this.label8.Text = "Bearer Token:";
+            // 
+            // txtBearerToken
+            // 
+            this.txtBearerToken.Location = new System.Drawing.Point(560, 20);
+            this.txtBearerToken.Name = "txtBearerToken";
+            this.txtBearerToken.Size = new System.Drawing.Size(840, 55);
+            this.txtBearerToken.TabIndex = 10;
+            this.txtBearerToken.Text = "";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(460, 87);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(48, 15);
+            this.label9.TabIndex = 11;
+            this.label9.Text = "Msg ID:";
+            // 
+            // txtMsgId
+            // 
+            this.txtMsgId.Location = new System.Drawing.Point(560, 84);
+            this.txtMsgId.Name = "txtMsgId";
+            this.txtMsgId.Size = new System.Drawing.Size(840, 30);
+            this.txtMsgId.TabIndex = 12;
+            this.txtMsgId.Text = "";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(20, 190);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(59, 15);
+            this.label10.TabIndex = 13;
+            this.label10.Text = "Phản hồi:";
+            // 
+            // richTextBox_login_log
+            // 
+            this.richTextBox_login_log.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+                        | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.richTextBox_login_log.Location = new System.Drawing.Point(20, 210);
+            this.richTextBox_login_log.Name = "richTextBox_login_log";
+            this.richTextBox_login_log.Size = new System.Drawing.Size(1380, 500);
+            this.richTextBox_login_log.TabIndex = 14;
+            this.richTextBox_login_log.Text = "";
+            // 
+            // tabPage_Inport_Excel
+            // 
+            this.tabPage_Inport_Excel.Controls.Add(this.label99);
+            this.tabPage_Inport_Excel.Controls.Add(this.label96);
+            this.tabPage_Inport_Excel.Controls.Add(this.txt_file_path);
+            this.tabPage_Inport_Excel.Controls.Add(this.btn_Open_Excel);
+            this.tabPage_Inport_Excel.Controls.Add(this.label97);
+            this.tabPage_Inport_Excel.Controls.Add(this.cbo_Sheets);
+            this.tabPage_Inport_Excel.Controls.Add(this.btnKiemTra);
+            this.tabPage_Inport_Excel.Controls.Add(this.btn_tai_mau);
+            this.tabPage_Inport_Excel.Controls.Add(this.label98);
+            this.tabPage_Inport_Excel.Controls.Add(this.cbo_nhom_sua);
+            this.tabPage_Inport_Excel.Controls.Add(this.btn_fix);
+            this.tabPage_Inport_Excel.Controls.Add(this.btn_gui_tu_dong);
+            this.tabPage_Inport_Excel.Controls.Add(this.dataGridView_Excel);
+            this.tabPage_Inport_Excel.Controls.Add(this.dataGridView1);
+            this.tabPage_Inport_Excel.Location = new System.Drawing.Point(4, 24);
+            this.tabPage_Inport_Excel.Name = "tabPage_Inport_Excel";
+            this.tabPage_Inport_Excel.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage_Inport_Excel.Size = new System.Drawing.Size(1425, 720);
+            this.tabPage_Inport_Excel.TabIndex = 1;
+            this.tabPage_Inport_Excel.Text = "Nhập Excel";
+            this.tabPage_Inport_Excel.UseVisualStyleBackColor = true;
+            // 
+            // txt_file_path
+            // 
+            this.txt_file_path.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.txt_file_path.Location = new System.Drawing.Point(90, 72);
+            this.txt_file_path.Name = "txt_file_path";
+            this.txt_file_path.ReadOnly = true;
+            this.txt_file_path.Size = new System.Drawing.Size(540, 23);
+            this.txt_file_path.TabIndex = 0;
+            // 
+            // btn_Open_Excel
+            // 
+            this.btn_Open_Excel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_Open_Excel.Location = new System.Drawing.Point(636, 71);
+            this.btn_Open_Excel.Name = "btn_Open_Excel";
+            this.btn_Open_Excel.Size = new System.Drawing.Size(90, 25);
+            this.btn_Open_Excel.TabIndex = 1;
+            this.btn_Open_Excel.Text = "Mở Excel";
+            this.btn_Open_Excel.UseVisualStyleBackColor = true;
+            this.btn_Open_Excel.Click += new System.EventHandler(this.btn_Open_Excel_Click);
+            // 
+            // cbo_Sheets
+            // 
+            this.cbo_Sheets.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbo_Sheets.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_Sheets.FormattingEnabled = true;
+            this.cbo_Sheets.Location = new System.Drawing.Point(738, 72);
+            this.cbo_Sheets.Name = "cbo_Sheets";
+            this.cbo_Sheets.Size = new System.Drawing.Size(200, 23);
+            this.cbo_Sheets.TabIndex = 2;
+            this.cbo_Sheets.SelectedIndexChanged += new System.EventHandler(this.cbo_Sheets_SelectedIndexChanged);
+            // 
+            // btnKiemTra
+            // 
+            this.btnKiemTra.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnKiemTra.Location = new System.Drawing.Point(944, 71);
+            this.btnKiemTra.Name = "btnKiemTra";
+            this.btnKiemTra.Size = new System.Drawing.Size(120, 25);
+            this.btnKiemTra.TabIndex = 3;
+            this.btnKiemTra.Text = "Kiểm tra dữ liệu";
+            this.btnKiemTra.UseVisualStyleBackColor = true;
+            this.btnKiemTra.Click += new System.EventHandler(this.btnKiemTra_Click);
+            // 
+            // btn_tai_mau
+            // 
+            this.btn_tai_mau.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_tai_mau.Location = new System.Drawing.Point(1070, 71);
+            this.btn_tai_mau.Name = "btn_tai_mau";
+            this.btn_tai_mau.Size = new System.Drawing.Size(110, 25);
+            this.btn_tai_mau.TabIndex = 4;
+            this.btn_tai_mau.Text = "Tải file mẫu";
+            this.btn_tai_mau.UseVisualStyleBackColor = true;
+            this.btn_tai_mau.Click += new System.EventHandler(this.btn_tai_mau_Click);
+            // 
+            // cbo_nhom_sua
+            // 
+            this.cbo_nhom_sua.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbo_nhom_sua.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbo_nhom_sua.FormattingEnabled = true;
+            this.cbo_nhom_sua.Items.AddRange(new object[] { "NgaySinh", "NgayCap", "NgayVao" });
+            this.cbo_nhom_sua.Location = new System.Drawing.Point(1232, 72);
+            this.cbo_nhom_sua.Name = "cbo_nhom_sua";
+            this.cbo_nhom_sua.Size = new System.Drawing.Size(110, 23);
+            this.cbo_nhom_sua.TabIndex = 5;
+            // 
+            // btn_fix
+            // 
+            this.btn_fix.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_fix.Location = new System.Drawing.Point(1348, 71);
+            this.btn_fix.Name = "btn_fix";
+            this.btn_fix.Size = new System.Drawing.Size(65, 25);
+            this.btn_fix.TabIndex = 6;
+            this.btn_fix.Text = "Sửa";
+            this.btn_fix.UseVisualStyleBackColor = true;
+            this.btn_fix.Click += new System.EventHandler(this.btn_fix_Click);
+            // 
+            // btn_gui_tu_dong
+            // 
+            this.btn_gui_tu_dong.Location = new System.Drawing.Point(10, 105);
+            this.btn_gui_tu_dong.Name = "btn_gui_tu_dong";
+            this.btn_gui_tu_dong.Size = new System.Drawing.Size(160, 27);
+            this.btn_gui_tu_dong.TabIndex = 8;
+            this.btn_gui_tu_dong.Text = "Gửi tự động toàn bộ";
+            this.btn_gui_tu_dong.UseVisualStyleBackColor = true;
+            this.btn_gui_tu_dong.Click += new System.EventHandler(this.btn_gui_tu_dong_Click);
+            // 
+            // dataGridView_Excel
+            // 
+            this.dataGridView_Excel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+                        | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridView_Excel.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_Excel.Location = new System.Drawing.Point(10, 140);
+            this.dataGridView_Excel.Name = "dataGridView_Excel";
+            this.dataGridView_Excel.Size = new System.Drawing.Size(1403, 470);
+            this.dataGridView_Excel.TabIndex = 9;
+            this.dataGridView_Excel.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_Excel_RowHeaderMouseClick);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(10, 616);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(1403, 98);
+            this.dataGridView1.TabIndex = 10;
+            // 
+            // tabXML1
+            // 
+            this.tabXML1.Controls.Add(this.cbo_DanToc);
+            this.tabXML1.Controls.Add(this.cboNoiCapCCCD);
+            this.tabXML1.Controls.Add(this.btn_tao_xml1);
+            this.tabXML1.Controls.Add(this.richTextBox_XML1);
+            this.tabXML1.Controls.Add(this.cboXaCuTru);
+            this.tabXML1.Controls.Add(this.cbTinhCuTru);
+            this.tabXML1.Controls.Add(this.mtxtNgaySinh);
+            this.tabXML1.Controls.Add(this.mtxtNgayCap);
+            this.tabXML1.Controls.Add(this.btn_nap_bn);
+            this.tabXML1.Controls.Add(this.label16);
+            this.tabXML1.Controls.Add(this.txt_ma_kcb);
+            this.tabXML1.Controls.Add(this.groupBox2);
+            this.tabXML1.Controls.Add(this.groupBox1);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+        }
+
         private void InitializeComponentPart2()
         {
             this.tabXML1.Controls.Add(this.cbo_NhomMau);
