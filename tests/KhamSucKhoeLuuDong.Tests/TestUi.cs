@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Security;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace KhamSucKhoeLuuDong.Tests
+{
+    /// <summary>Reaches the form's private members, pumps its messages and closes its message boxes.</summary>
+    internal static class TestUi
+    {
+        private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
+
+        public static void Set(object form, string name, object value) => form.GetType().GetField(name, All).SetValue(form, value);
+
+        public static object Call(object form, string name, params object[] args)
+        {
+            try { return form.GetType().GetMethod(name, All).Invoke(form, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        public static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
+
+        /// <summary>Pumps the UI until the condition holds or the time runs out.</summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds = 20000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Closes every message box (and dialog) that opens while it lives, answering with the given
+        /// result, and keeps the text of each.
+        /// </summary>
+        public sealed class DialogCloser : IDisposable
+        {
+            private readonly Timer _timer = new Timer { Interval = 100 };
+            public readonly List<string> Texts = new List<string>();
+
+            public DialogCloser(DialogResult answer = DialogResult.OK)
+            {
+                _timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Modal) continue;
+                        // Mono's message box keeps its text in a field rather than in a control.
+                        object message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
+                        Texts.Add(f.Text + ": " + (message ?? string.Join(" ", AllTexts(f))));
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                };
+                _timer.Start();
+            }
+
+            private static IEnumerable<string> AllTexts(Control c)
+            {
+                foreach (Control child in c.Controls)
+                {
+                    yield return child.Text;
+                    foreach (string t in AllTexts(child)) yield return t;
+                }
+            }
+
+            public string All => string.Join("\n", Texts);
+
+            public void Dispose() { _timer.Stop(); _timer.Dispose(); }
+        }
+
+        /// <summary>Writes a minimal .xlsx workbook: each sheet is a name and its rows of text cells.</summary>
+        public static string WriteWorkbook(params (string Name, string[][] Rows)[] sheets)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "ksk_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            {
+                void Put(string entry, string text)
+                {
+                    using (var w = new StreamWriter(zip.CreateEntry(entry).Open(), new UTF8Encoding(false))) w.Write(text);
+                }
+                const string ns = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
+                const string rns = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+                Put("[Content_Types].xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">"
+                    + "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>"
+                    + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/>"
+                    + string.Concat(sheets.Select((s, i) => $"<Override PartName=\"/xl/worksheets/sheet{i + 1}.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/>"))
+                    + "</Types>");
+                Put("_rels/.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">"
+                    + $"<Relationship Id=\"rId1\" Type=\"{rns}/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
+                Put("xl/workbook.xml", $"<?xml version=\"1.0\" encoding=\"UTF-8\"?><workbook xmlns=\"{ns}\" xmlns:r=\"{rns}\"><sheets>"
+                    + string.Concat(sheets.Select((s, i) => $"<sheet name=\"{s.Name}\" sheetId=\"{i + 1}\" r:id=\"rId{i + 1}\"/>")) + "</sheets></workbook>");
+                Put("xl/_rels/workbook.xml.rels", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">"
+                    + string.Concat(sheets.Select((s, i) => $"<Relationship Id=\"rId{i + 1}\" Type=\"{rns}/worksheet\" Target=\"worksheets/sheet{i + 1}.xml\"/>")) + "</Relationships>");
+                for (int i = 0; i < sheets.Length; i++)
+                {
+                    var sb = new StringBuilder($"<?xml version=\"1.0\" encoding=\"UTF-8\"?><worksheet xmlns=\"{ns}\"><sheetData>");
+                    for (int r = 0; r < sheets[i].Rows.Length; r++)
+                    {
+                        sb.Append($"<row r=\"{r + 1}\">");
+                        for (int c = 0; c < sheets[i].Rows[r].Length; c++)
+                            sb.Append($"<c r=\"{(char)('A' + c)}{r + 1}\" t=\"inlineStr\"><is><t>{SecurityElement.Escape(sheets[i].Rows[r][c])}</t></is></c>");
+                        sb.Append("</row>");
+                    }
+                    Put($"xl/worksheets/sheet{i + 1}.xml", sb.Append("</sheetData></worksheet>").ToString());
+                }
+            }
+            return path;
+        }
+    }
+}
