@@ -126,7 +126,7 @@ namespace KhamSucKhoeLuuDong
         {
             if (cboXaCuTru.SelectedItem != null)
             {
-                string selectedText = cboXaCuTru.SelectedItem.ToString().Trim();
+                string selectedText = cboXaCuTru.GetItemText(cboXaCuTru.SelectedItem).Trim();
                 if (!string.IsNullOrEmpty(selectedText))
                 {
                     string maXa = selectedText.Split(' ')[0];

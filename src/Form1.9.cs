@@ -469,7 +469,18 @@ namespace KhamSucKhoeLuuDong
 
         private void btn_tao_xml11_Click(object sender, EventArgs e)
         {
-
+            try
+            {
+                HienThiDuLieuXML11TheoCCCD(); // Phải gọi hàm tìm kiếm TRƯỚC
+                KskPatientModel data = LayDuLieuTuGiaoDien();
+                richTextBox_XML11.Text = XmlHelper.TaoXML11(data);
+                richTextBox_XML11.SelectionStart = 0; // Auto scroll to top
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show($"Lỗi khi tạo XML11: {ex.Message}", "Lỗi",
+                               MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

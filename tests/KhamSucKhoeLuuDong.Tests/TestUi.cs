@@ -52,6 +52,9 @@ namespace KhamSucKhoeLuuDong.Tests
             private readonly Timer _timer = new Timer { Interval = 100 };
             public readonly List<string> Texts = new List<string>();
 
+            /// <summary>The path an open or save dialog is answered with.</summary>
+            public string FileToChoose;
+
             public DialogCloser(DialogResult answer = DialogResult.OK)
             {
                 _timer.Tick += (s, e) =>
@@ -59,6 +62,15 @@ namespace KhamSucKhoeLuuDong.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (!f.Modal) continue;
+                        // Mono's file dialog: the second plain combo box holds the file name.
+                        Button accept = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                        if (accept != null && FileToChoose != null)
+                        {
+                            Texts.Add("file dialog: " + FileToChoose);
+                            f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = FileToChoose;
+                            accept.PerformClick();
+                            continue;
+                        }
                         // Mono's message box keeps its text in a field rather than in a control.
                         object message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
                         Texts.Add(f.Text + ": " + (message ?? string.Join(" ", AllTexts(f))));
@@ -81,6 +93,37 @@ namespace KhamSucKhoeLuuDong.Tests
             public string All => string.Join("\n", Texts);
 
             public void Dispose() { _timer.Stop(); _timer.Dispose(); }
+        }
+
+        public const string Cccd = "079090001234";
+
+        /// <summary>A workbook of two patients (the second with a bad birth date) and their XML3 and XML11 rows.</summary>
+        public static string PatientWorkbook() => WriteWorkbook(
+            ("DanhSach", new[]
+            {
+                new[] { "HoTen", "SoCCCD", "NgaySinh", "NgayCap", "NoiCap", "gioitinh", "DienThoai", "SoNha", "MaDanToc", "MaTinh", "MaPhuongXa",
+                        "MaNgheNghiep", "LyDoVaoVien", "MaHoSo", "DoiTuong", "LoaiHinhKCB", "NguonChiTra", "NgayVao", "PhanLoaiSucKhoe" },
+                new[] { "Nguyễn Văn An", Cccd, "15/03/1990", "01/02/2021", "Bộ Công an", "1", "0901234567", "12 Lê Lợi", "01", "79", "26734",
+                        "3", "Khám sức khỏe định kỳ", "HS001", "3", "1", "2", "20261201", "1" },
+                new[] { "Trần Thị Bình", "079090005678", "1990-13-45", "", "", "2", "0907654321", "5 Hai Bà Trưng", "01", "79", "26743",
+                        "3", "Khám sức khỏe định kỳ", "HS002", "3", "1", "2", "20261201", "2" },
+            }),
+            ("XML3", new[] { new[] { "SoCCCD", "NHIET_DO", "MACH", "NHIP_THO" }, new[] { Cccd, "36.8", "78", "18" } }),
+            ("XML11", new[]
+            {
+                new[] { "CCCD", "MA_DICH_VU", "MA_CHI_SO", "TEN_CHI_SO", "GIA_TRI", "DON_VI_DO" },
+                new[] { Cccd, "DV01", "HGB", "Huyết sắc tố", "140", "g/L" },
+                new[] { "079090005678", "DV01", "HGB", "Huyết sắc tố", "120", "g/L" },
+                new[] { Cccd, "DV01", "WBC", "Bạch cầu", "6.5", "G/L" },
+            }));
+
+        /// <summary>Opens the workbook through "Mở Excel", answering its file dialog.</summary>
+        public static void OpenWorkbook(Form1 form, string path)
+        {
+            using (var closer = new DialogCloser { FileToChoose = path })
+            {
+                Click(form, "btn_Open_Excel_Click");
+            }
         }
 
         /// <summary>Writes a minimal .xlsx workbook: each sheet is a name and its rows of text cells.</summary>

@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+using static KhamSucKhoeLuuDong.Tests.TestUi;
+
+namespace KhamSucKhoeLuuDong.Tests
+{
+    public class WorkbookTests
+    {
+        private static Form1 FormWithWorkbook()
+        {
+            var form = new Form1();
+            form.Show();
+            using (new DialogCloser())
+            {
+                foreach (string load in new[] { "LoadNoiCapCCCD", "LoadDanhMucNgheNghiep", "LoadDanhMucTinhThanh", "LoadDanhMucLoaiKCB" })
+                    Call(form, load);
+            }
+            OpenWorkbook(form, PatientWorkbook());
+            return form;
+        }
+
+        private static void ClickRowHeader(Form1 form, int row) =>
+            Call(form, "dataGridView_Excel_RowHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+
+        [Fact]
+        public void OpeningAWorkbookListsItsSheetsAndShowsTheFirst()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                Assert.Equal(new[] { "DanhSach", "XML3", "XML11" }, Get<ComboBox>(form, "cbo_Sheets").Items.Cast<string>());
+                var grid = Get<DataGridView>(form, "dataGridView_Excel");
+                Assert.Equal("Nguyễn Văn An", grid.Rows[0].Cells["HoTen"].Value);
+
+                Get<ComboBox>(form, "cbo_Sheets").SelectedIndex = 2;
+                Assert.Equal(3, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+        }
+
+        [Fact]
+        public void CheckingWritesAReportAndSelectsTheFirstValidRow()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                string dir = Path.Combine(Application.StartupPath, "BaoCaoLoi");
+                int before = Directory.Exists(dir) ? Directory.GetFiles(dir).Length : 0;
+                using (var closer = new DialogCloser(DialogResult.No))
+                {
+                    Click(form, "btnKiemTra_Click");
+                    Assert.Contains("Cảnh báo dữ liệu", closer.All);
+                }
+                string report = Directory.GetFiles(dir).OrderBy(File.GetLastWriteTime).Last();
+                Assert.Equal(before + 1, Directory.GetFiles(dir).Length);
+                Assert.Contains("[Dòng 2] - Cột: NgaySinh", File.ReadAllText(report));
+                Assert.Equal(0, Get<DataGridView>(form, "dataGridView_Excel").CurrentCell.RowIndex);
+            }
+        }
+
+        [Fact]
+        public void FixingADateColumnNormalisesItInTheGridAndInMemory()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                Get<ComboBox>(form, "cbo_nhom_sua").SelectedItem = "NgaySinh";
+                using (new DialogCloser())
+                    Click(form, "btn_fix_Click");
+                Assert.Equal("15031990", Get<DataGridView>(form, "dataGridView_Excel").Rows[0].Cells["NgaySinh"].Value?.ToString());
+                var ram = Get<System.Data.DataSet>(form, "_dsExcelFullRAM");
+                Assert.Equal("15031990", ram.Tables["DanhSach"].Rows[0]["NgaySinh"].ToString());
+            }
+        }
+
+        [Fact]
+        public void ARowHeaderClickFillsTheFormAndItsXml3()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                ClickRowHeader(form, 0);
+                Assert.Equal("Nguyễn Văn An", Get<TextBox>(form, "txtHoTen").Text);
+                Assert.Equal(Cccd, Get<TextBox>(form, "txtSO_CCCD").Text);
+                Assert.Equal("15/03/1990", Get<MaskedTextBox>(form, "mtxtNgaySinh").Text);
+                Assert.Equal("79", Get<TextBox>(form, "txtMaTinhCuTru").Text);
+                Assert.Equal("78", Get<TextBox>(form, "txtMACH").Text);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAWardPutsItsCodeIntoTheCodeBox()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                ClickRowHeader(form, 0);
+                var tinh = Get<ComboBox>(form, "cbTinhCuTru");
+                tinh.SelectedItem = tinh.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().First(k => k.Key == "79");
+                Get<ComboBox>(form, "cboXaCuTru").SelectedIndex = 1;
+                Assert.Equal("26743", Get<TextBox>(form, "txtMaXaCuTru").Text);
+                using (new DialogCloser())
+                    Click(form, "btn_tao_xml1_Click");
+                Assert.Equal("26743", XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML1").Text).Root.Element("MAXA_CU_TRU").Value);
+            }
+        }
+
+        [Fact]
+        public void TaoXml11ShowsThePatientsRowsOfTheXml11Sheet()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                ClickRowHeader(form, 0);
+                Click(form, "btn_tao_xml11_Click");
+                var items = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML11").Text).Root.Element("DANH_SACH_CLS").Elements("CHI_TIET_CLS");
+                Assert.Equal(new[] { "HGB", "WBC" }, items.Select(i => i.Element("MA_CHI_SO").Value));
+                Assert.Equal("140", items.First().Element("GIA_TRI").Value);
+            }
+        }
+    }
+}
