@@ -658,8 +658,7 @@ namespace KhamSucKhoeLuuDong
         #region Function
         /// <summary>
         /// The button is disabled before anything else so that a second click cannot start another
-        /// send while this one awaits. This method never turns it back on, so whatever finishes the
-        /// push has to re-enable it.
+        /// send while this one awaits, and turned back on once the push has finished.
         /// </summary>
         private async void btnGuiXML_Click(object sender, EventArgs e)
         {
@@ -676,6 +675,7 @@ namespace KhamSucKhoeLuuDong
 
             // This runs whether or not the login above produced a token.
             await ExecuteSyncPushAsync();
+            btnGuiXML.Enabled = true;
         }
 
         // Gộp các XML đã tạo (XML1 ... XML12) thành một hồ sơ HOSO, mỗi phần một FILEHOSO

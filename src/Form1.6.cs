@@ -342,12 +342,7 @@ namespace KhamSucKhoeLuuDong
                 LogMessage("[LỖI LƯU FILE]: Không thể lưu file XML: " + ex.Message);
             }
         }
-        /// <summary>
-        /// Same flow as ExecuteSyncPushAsync_no_type, but it reports the outcome. It returns true
-        /// only for a success status. It returns false for every early exit, a mismatched key pair,
-        /// a declined prompt, an error status or an exception. Unlike that method, it does not
-        /// click btn_gui_tu_dong or set dung when the token or key is missing.
-        /// </summary>
+
         // JSON không thụt lề, mã hóa UTF-8 (không BOM) rồi Base64
         private string ConvertJsonToBase64(string json)
         {
@@ -383,6 +378,12 @@ namespace KhamSucKhoeLuuDong
             return SignRsaSha256(signText, privateKeyPem);
         }
 
+        /// <summary>
+        /// Same flow as ExecuteSyncPushAsync_no_type, but it reports the outcome. It returns true
+        /// only for a success status. It returns false for every early exit, a mismatched key pair,
+        /// a declined prompt, an error status or an exception. Unlike that method, it does not
+        /// click btn_gui_tu_dong or set dung when the token or key is missing.
+        /// </summary>
         private async Task<bool> ExecuteSyncPushAsync()
         {
             // =========================================================

@@ -37,20 +37,14 @@ namespace KhamSucKhoeLuuDong.Tests
         [Fact]
         public void WindowHasNineTabsAndTheCataloguesFillTheCombos()
         {
-            using (var form = new Form1())
+            var startMessages = new List<string>();
+            using (var form = ShowForm(startMessages))
             {
                 var tabs = Get<TabControl>(form, "tabControlMain");
                 Assert.Equal(new[] { "tabPage_Login", "tabPage_Inport_Excel", "tabXML1", "tabXML2_XML3", "tabXML4_XML5_XML6", "tabXML8_XML9", "tabXML10_XML11_XML12", "tabPage_API", "tabPage_Log" },
                              tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
                 Assert.Equal(2, Get<ComboBox>(form, "cbo_P_or_S").Items.Count);
-
-                using (var closer = new DialogCloser())
-                {
-                    foreach (string load in new[] { "LoadNoiCapCCCD", "LoadDanhMucDanToc", "LoadDanhMucNgheNghiep", "LoadDanhMucLoaiHinhKCB",
-                                                    "LoadDanhMucDoiTuongKham", "LoadDanhMucTinhThanh", "KhoiTaoTimKiemCbTinh", "LoadDanhMucLoaiKCB" })
-                        Call(form, load);
-                    Assert.Empty(closer.Texts);
-                }
+                Assert.DoesNotContain(startMessages, m => m.Contains("Không tìm thấy file"));
                 foreach (string combo in new[] { "cboNoiCapCCCD", "cboNgheNghiep", "cbo_LoaiHinhKCB", "cbo_DoiTuongKham", "cbTinhCuTru", "cboMaLoaiKCB" })
                     Assert.NotEmpty(Get<ComboBox>(form, combo).Items);
                 Assert.Equal(Get<ComboBox>(form, "cbTinhCuTru").Items.Count, Get<List<KeyValuePair<string, string>>>(form, "dsTinhGoc").Count);

@@ -18,6 +18,25 @@ namespace KhamSucKhoeLuuDong.Tests
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>
+        /// Shows a new main window with the Windows Forms synchronization context that
+        /// Application.Run gives the program, so its async handlers resume on the UI thread, and
+        /// waits until its start (Form1_Shown) has loaded the catalogues and the saved settings.
+        /// The messages of the start (the update check) are closed and kept in startMessages.
+        /// </summary>
+        public static Form1 ShowForm(List<string> startMessages = null)
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var form = new Form1();
+            using (var closer = new DialogCloser())
+            {
+                form.Show();
+                Assert.True(PumpUntil(() => Get<ComboBox>(form, "cboMaLoaiKCB").Items.Count > 0), "the start did not load the catalogues");
+                startMessages?.AddRange(closer.Texts);
+            }
+            return form;
+        }
+
         public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
 
         public static void Set(object form, string name, object value) => form.GetType().GetField(name, All).SetValue(form, value);
@@ -97,7 +116,7 @@ namespace KhamSucKhoeLuuDong.Tests
 
         public const string Cccd = "079090001234";
 
-        /// <summary>A workbook of two patients (the second with a bad birth date) and their XML3 and XML11 rows.</summary>
+        /// <summary>A workbook of two patients (the second with a bad birth date and no reason for the visit) and their XML3 and XML11 rows.</summary>
         public static string PatientWorkbook() => WriteWorkbook(
             ("DanhSach", new[]
             {
@@ -106,7 +125,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 new[] { "Nguyễn Văn An", Cccd, "15/03/1990", "01/02/2021", "Bộ Công an", "1", "0901234567", "12 Lê Lợi", "01", "79", "26734",
                         "3", "Khám sức khỏe định kỳ", "HS001", "3", "1", "2", "20261201", "1" },
                 new[] { "Trần Thị Bình", "079090005678", "1990-13-45", "", "", "2", "0907654321", "5 Hai Bà Trưng", "01", "79", "26743",
-                        "3", "Khám sức khỏe định kỳ", "HS002", "3", "1", "2", "20261201", "2" },
+                        "3", "", "HS002", "3", "1", "2", "20261201", "2" },
             }),
             ("XML3", new[] { new[] { "SoCCCD", "NHIET_DO", "MACH", "NHIP_THO" }, new[] { Cccd, "36.8", "78", "18" } }),
             ("XML11", new[]

@@ -12,13 +12,7 @@ namespace KhamSucKhoeLuuDong.Tests
     {
         private static Form1 FormWithWorkbook()
         {
-            var form = new Form1();
-            form.Show();
-            using (new DialogCloser())
-            {
-                foreach (string load in new[] { "LoadNoiCapCCCD", "LoadDanhMucNgheNghiep", "LoadDanhMucTinhThanh", "LoadDanhMucLoaiKCB" })
-                    Call(form, load);
-            }
+            var form = ShowForm();
             OpenWorkbook(form, PatientWorkbook());
             return form;
         }
