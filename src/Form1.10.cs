@@ -415,7 +415,7 @@ namespace KhamSucKhoeLuuDong
         private async void btn_tai_mau_Click(object sender, EventArgs e)
         {
             // Đường link tải file mẫu gốc của bạn
-            string fileUrl = "https://downloads.example/tai_lieu/Mau_API.zip";
+            string fileUrl = System.Configuration.ConfigurationManager.AppSettings["DownloadServer"] + "/tai_lieu/Mau_API.zip";
 
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
@@ -714,7 +714,7 @@ namespace KhamSucKhoeLuuDong
                 {
                     using (HttpClient client = new HttpClient())
                     {
-                        string downloadUrl = "https://downloads.example/UPDATE/Update.exe";
+                        string downloadUrl = System.Configuration.ConfigurationManager.AppSettings["DownloadServer"] + "/UPDATE/Update.exe";
                         byte[] fileBytes = await client.GetByteArrayAsync(downloadUrl);
                         File.WriteAllBytes(updateExePath, fileBytes);
                     }

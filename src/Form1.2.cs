@@ -298,7 +298,7 @@ namespace KhamSucKhoeLuuDong
                     // Tăng lên 10 giây để Win 7 dễ bắt tín hiệu máy chủ hơn
                     client.Timeout = TimeSpan.FromSeconds(10);
 
-                    string url = "https://updates.example/API/CheckVer.php?TenPhanMem=KhamSucKhoeLuuDong";
+                    string url = System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "/API/CheckVer.php?TenPhanMem=KhamSucKhoeLuuDong";
 
                     string response = await client.GetStringAsync(url);
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Newtonsoft.Json;
@@ -24,10 +22,7 @@ namespace KhamSucKhoeLuuDong.Tests
 
         public PortalTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             string dir = Path.Combine(Path.GetTempPath(), "portal_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string accounts = Path.Combine(dir, "accounts.json");

@@ -37,6 +37,15 @@ namespace KhamSucKhoeLuuDong.Tests
             return form;
         }
 
+        public static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
 
         public static void Set(object form, string name, object value) => form.GetType().GetField(name, All).SetValue(form, value);
