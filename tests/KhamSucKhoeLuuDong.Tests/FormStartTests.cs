@@ -165,6 +165,19 @@ namespace KhamSucKhoeLuuDong.Tests
         }
 
         [Fact]
+        public void ChoosingAnXmlFileLoadsItsTextForSending()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "hoso_" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(path, "{\"HOSO\": [1, 2]}");
+            using (var form = ShowForm())
+            using (new DialogCloser { FileToChoose = path })
+            {
+                Click(form, "btnSelectXmlFile_Click");
+                Assert.Equal("{\"HOSO\": [1, 2]}", Get<RichTextBox>(form, "richTextBox_XMLFull").Text);
+            }
+        }
+
+        [Fact]
         public void WorkbookSheetsBecomeTablesWithHeaderNamesAndTransformedCells()
         {
             string path = WriteWorkbook(("DS", new[] { new[] { "HoTen", "SoCCCD" }, new[] { "An", "001" } }),
