@@ -130,14 +130,11 @@ namespace KhamSucKhoeLuuDong.Tests
             }
         }
 
-        private static void ShowRow(Form1 form, int row) =>
-            Call(form, "dataGridView_Excel_RowHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
-
         private Form1 LoggedInWithWorkbook()
         {
             var form = LoggedIn();
             OpenWorkbook(form, PatientWorkbook());
-            ShowRow(form, 0);
+            ClickRowHeader(form, 0);
             return form;
         }
 

@@ -48,8 +48,6 @@ namespace KhamSucKhoeLuuDong.Tests
 
         public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
 
-        public static void Set(object form, string name, object value) => form.GetType().GetField(name, All).SetValue(form, value);
-
         public static object Call(object form, string name, params object[] args)
         {
             try { return form.GetType().GetMethod(name, All).Invoke(form, args); }
@@ -57,6 +55,10 @@ namespace KhamSucKhoeLuuDong.Tests
         }
 
         public static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
+
+        /// <summary>A click on the row header of the Excel grid's row.</summary>
+        public static void ClickRowHeader(Form1 form, int row) =>
+            Call(form, "dataGridView_Excel_RowHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
 
         /// <summary>Pumps the UI until the condition holds or the time runs out.</summary>
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 20000)

@@ -17,9 +17,6 @@ namespace KhamSucKhoeLuuDong.Tests
             return form;
         }
 
-        private static void ClickRowHeader(Form1 form, int row) =>
-            Call(form, "dataGridView_Excel_RowHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
-
         [Fact]
         public void OpeningAWorkbookListsItsSheetsAndShowsTheFirst()
         {
