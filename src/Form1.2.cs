@@ -219,11 +219,11 @@ namespace KhamSucKhoeLuuDong
         private List<string> dsXaGoc = new List<string>();
         private void KhoiTaoTimKiemCboXa()
         {
-            // Lưu trữ lại danh sách gốc từ Designer
+            // Lưu trữ lại danh sách xã vừa nạp (chữ hiển thị) để cboXaCuTru_TextUpdate lọc
             dsXaGoc.Clear();
             foreach (var item in cboXaCuTru.Items)
             {
-                dsXaGoc.Add(item.ToString());
+                dsXaGoc.Add(cboXaCuTru.GetItemText(item));
             }
 
             // Cấu hình cho phép chỉnh sửa Text

@@ -243,7 +243,7 @@ public partial class Form1 : Form
         private void ClearControlsXML9()
         {
             // Bệnh toàn thân
-            if (txtTSGD_MAC_BENH != null) txtTSGD_MAC_BENH.Clear();
+            if (txtXML9_TSGD_MAC_BENH != null) txtXML9_TSGD_MAC_BENH.Clear();
             if (txtTSGD_MA_BENH != null) txtTSGD_MA_BENH.Clear();
             if (txtTSBT_BENH_TRONG_5_NAM_QUA != null) txtTSBT_BENH_TRONG_5_NAM_QUA.Clear();
 

@@ -210,7 +210,8 @@ namespace KhamSucKhoeLuuDong
         {
 
             // Sending is switched off before any check, including the empty-code return below, so
-            // it stays off even when the load stops early or fails.
+            // it stays off when the load stops early or fails; a load that fills the form turns it
+            // back on.
             btnGuiXML.Enabled = false;
 
             // Xóa trắng tất cả nội dung trong các RichTextBox XML
@@ -321,7 +322,10 @@ namespace KhamSucKhoeLuuDong
                                 // The ward list is loaded only when a province code came back, so
                                 // an empty province leaves the current list in place.
                                 LoadDanhSachXaTheoTinh(txtMaTinhCuTru.Text);
+                                KhoiTaoTimKiemCboXa();
                             }
+
+                            btnGuiXML.Enabled = true;
 
                         }
                         else
@@ -457,6 +461,7 @@ namespace KhamSucKhoeLuuDong
             patient.MaTinhCuTru = txtMaTinhCuTru.Text.Trim();
             patient.MaXaCuTru = txtMaXaCuTru.Text.Trim();
             patient.DiaChi = txtDiaChi.Text.Trim();
+            patient.DienThoai = txtDienThoai.Text.Trim();
             patient.LyDoVV = txtLY_DO_VV.Text.Trim();
 
 

@@ -21,7 +21,7 @@ namespace KhamSucKhoeLuuDong
         {
             // Each history field is copied trimmed; when its control is null the field becomes "",
             // so the model never holds null for these.
-            m.TsgdMacBenh = txtTSGD_MAC_BENH != null ? txtTSGD_MAC_BENH.Text.Trim() : "";
+            m.TsgdMacBenh = txtXML9_TSGD_MAC_BENH != null ? txtXML9_TSGD_MAC_BENH.Text.Trim() : "";
             m.TsgdMaBenh = txtTSGD_MA_BENH != null ? txtTSGD_MA_BENH.Text.Trim() : "";
             m.TsbtBenhTrong5NamQua = txtTSBT_BENH_TRONG_5_NAM_QUA != null ? txtTSBT_BENH_TRONG_5_NAM_QUA.Text.Trim() : "";
             m.TsbtBenhThanKinh = txtTSBT_BENH_THAN_KINH != null ? txtTSBT_BENH_THAN_KINH.Text.Trim() : "";
