@@ -48,6 +48,8 @@ namespace KhamSucKhoeLuuDong.Tests
                 foreach (string combo in new[] { "cboNoiCapCCCD", "cboNgheNghiep", "cbo_LoaiHinhKCB", "cbo_DoiTuongKham", "cbTinhCuTru", "cboMaLoaiKCB" })
                     Assert.NotEmpty(Get<ComboBox>(form, combo).Items);
                 Assert.Equal(Get<ComboBox>(form, "cbTinhCuTru").Items.Count, Get<List<KeyValuePair<string, string>>>(form, "dsTinhGoc").Count);
+                var loaiKcb = Get<ComboBox>(form, "cboMaLoaiKCB");
+                Assert.Equal("1 - Khám bệnh", loaiKcb.GetItemText(loaiKcb.Items[0]));
 
                 // Choosing a province puts its code into the code box, which loads its wards.
                 var tinh = Get<ComboBox>(form, "cbTinhCuTru");
@@ -56,6 +58,23 @@ namespace KhamSucKhoeLuuDong.Tests
                 Assert.Equal(2, Get<ComboBox>(form, "cboXaCuTru").Items.Count);
                 tinh.SelectedIndex = -1;
                 Assert.Equal("", Get<TextBox>(form, "txtMaTinhCuTru").Text);
+            }
+        }
+
+        [Fact]
+        public void TaoXml2ReadsTheTypedAdmissionDateAsDayMonthYear()
+        {
+            using (var form = ShowForm())
+            {
+                Get<TextBox>(form, "txtMaDoiTuong").Text = "3";
+                Get<ComboBox>(form, "cbo_NguonChiTra").SelectedIndex = 1;
+                Get<ComboBox>(form, "cboMaLoaiKCB").SelectedIndex = 0;
+                Get<TextBox>(form, "txtSenderId").Text = "79001";
+                Get<MaskedTextBox>(form, "maskedNgayVao").Text = "15/03/2024";
+                Click(form, "btn_tao_xml2_Click");
+                var xml2 = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML2").Text).Root;
+                Assert.Equal("202403150000", xml2.Descendants("NGAY_VAO").Single().Value);
+                Assert.Equal("2", xml2.Descendants("NGUON_CHI_TRA").Single().Value);
             }
         }
 

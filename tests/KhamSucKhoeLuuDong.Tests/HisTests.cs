@@ -3,6 +3,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using HisSqlServer;
 using Xunit;
 using static KhamSucKhoeLuuDong.Tests.TestUi;
@@ -64,7 +65,17 @@ namespace KhamSucKhoeLuuDong.Tests
                 Assert.Equal("45 Nguyễn Huệ", Get<TextBox>(form, "txtDiaChi").Text);
                 Assert.Equal("Khám bệnh", Get<TextBox>(form, "txtLY_DO_VV").Text);
                 Assert.Equal("01/12/2026", Get<MaskedTextBox>(form, "maskedNgayVao").Text);
+                Assert.Equal("10/04/2021", Get<MaskedTextBox>(form, "mtxtNgayCap").Text);
                 Assert.Equal(2, Get<ComboBox>(form, "cboXaCuTru").Items.Count);
+                TypeWard(form, "26743");
+                Assert.Single(Get<ComboBox>(form, "cboXaCuTru").Items);
+                Assert.True(Get<Button>(form, "btnGuiXML").Enabled);
+
+                using (new DialogCloser())
+                    Click(form, "btn_tao_xml1_Click");
+                var xml1 = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML1").Text).Root;
+                Assert.Equal("20210410", xml1.Element("NGAYCAP_CCCD").Value);
+                Assert.Equal("0912345678", xml1.Element("DIEN_THOAI").Value);
             }
         }
 
@@ -81,6 +92,7 @@ namespace KhamSucKhoeLuuDong.Tests
                     Assert.Contains("Không tìm thấy bệnh nhân có Mã KCB: KHONG_CO", closer.All);
                 }
                 Assert.Equal("", Get<TextBox>(form, "txtHoTen").Text);
+                Assert.False(Get<Button>(form, "btnGuiXML").Enabled);
 
                 Get<TextBox>(form, "txt_ma_kcb").Text = "";
                 using (var closer = new DialogCloser())

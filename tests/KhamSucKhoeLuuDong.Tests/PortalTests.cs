@@ -46,7 +46,7 @@ namespace KhamSucKhoeLuuDong.Tests
             using (new DialogCloser())
             {
                 Click(form, "btnLogin_Click");
-                PumpUntil(() => Get<Button>(form, "btnLogin").Enabled);
+                PumpUntil("the log-in to end", () => Get<Button>(form, "btnLogin").Enabled);
             }
             return form;
         }
@@ -78,7 +78,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (var closer = new DialogCloser())
                 {
                     Click(form, "btnLogin_Click");
-                    PumpUntil(() => Get<Button>(form, "btnLogin").Enabled && closer.Texts.Count > 0);
+                    PumpUntil("the log-in to end with a message", () => Get<Button>(form, "btnLogin").Enabled && closer.Texts.Count > 0);
                     Assert.Contains("Đăng nhập thất bại: Sai mật khẩu", closer.All);
                 }
                 Get<TextBox>(form, "txtPassword").Text = "";
@@ -103,13 +103,35 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (new DialogCloser())
                 {
                     Click(form, "btnGuiXML_Click");
-                    PumpUntil(() => Get<Button>(form, "btnGuiXML").Enabled);
+                    PumpUntil("the send to end", () => Get<Button>(form, "btnGuiXML").Enabled);
                 }
                 Assert.Contains("THÀNH CÔNG", Get<RichTextBox>(form, "richTextBox_LOG").Text);
                 Assert.Contains("\"signature\"", Get<RichTextBox>(form, "richTextBox_json_send").Text);
                 var kept = XDocument.Load(Assert.Single(Received()));
                 Assert.Equal("Lê Thị Cúc", kept.Descendants("HO_TEN").Single().Value);
                 Assert.NotEmpty(Directory.GetFiles(Path.Combine(Application.StartupPath, "XML"), Cccd + "_*.xml"));
+            }
+        }
+
+        [Fact]
+        public void APatientLoadedFromHisIsSentWithGuiXml()
+        {
+            using (new HisTests())
+            using (var form = LoggedIn())
+            {
+                Get<TextBox>(form, "txt_ma_kcb").Text = "KCB0001";
+                using (new DialogCloser())
+                {
+                    Click(form, "btn_nap_bn_Click");
+                    Click(form, "btn_tao_xml1_Click");
+                    Click(form, "btn_tao_xml_full_Click");
+                    Assert.True(Get<Button>(form, "btnGuiXML").Enabled);
+                    Click(form, "btnGuiXML_Click");
+                    PumpUntil("the send to end", () => Get<Button>(form, "btnGuiXML").Enabled);
+                }
+                var kept = XDocument.Load(Assert.Single(Received()));
+                Assert.Equal("Phạm Minh Đức", kept.Descendants("HO_TEN").Single().Value);
+                Assert.Equal("0912345678", kept.Descendants("DIEN_THOAI").Single().Value);
             }
         }
 
@@ -123,7 +145,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (var closer = new DialogCloser())
                 {
                     Click(form, "btnGuiXML_Click");
-                    PumpUntil(() => Get<Button>(form, "btnGuiXML").Enabled);
+                    PumpUntil("the send to end", () => Get<Button>(form, "btnGuiXML").Enabled);
                     Assert.Contains("LỖI CẶP KHÓA KHÔNG KHỚP", closer.All);
                 }
                 Assert.Empty(Received());
@@ -144,14 +166,18 @@ namespace KhamSucKhoeLuuDong.Tests
             using (var form = LoggedInWithWorkbook())
             {
                 var row = Get<DataGridView>(form, "dataGridView_Excel").Rows[0];
+                Get<ComboBox>(form, "cbo_NguonChiTra").SelectedIndex = 4;
+                Get<ComboBox>(form, "cboPhanLoaiSucKhoe").SelectedIndex = 2;
                 using (new DialogCloser())
                 {
                     Click(form, "btn_gui_thu_1_dong_Click");
-                    PumpUntil(() => !row.DefaultCellStyle.BackColor.IsEmpty && Get<Button>(form, "btn_gui_thu_1_dong").Enabled);
+                    PumpUntil("the row to be sent and coloured", () => !row.DefaultCellStyle.BackColor.IsEmpty && Get<Button>(form, "btn_gui_thu_1_dong").Enabled);
                 }
                 Assert.Equal(Color.LightGreen, row.DefaultCellStyle.BackColor);
                 var kept = XDocument.Load(Assert.Single(Received()));
                 Assert.Equal("Nguyễn Văn An", kept.Descendants("HO_TEN").Single().Value);
+                Assert.Equal("2", kept.Descendants("NGUON_CHI_TRA").Single().Value);
+                Assert.Equal("1", kept.Descendants("PHAN_LOAI_SK").Single().Value);
                 Assert.Equal(2, kept.Descendants("CHI_TIET_CLS").Count());
             }
         }
@@ -167,7 +193,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (new DialogCloser())
                 {
                     Click(form, "btn_gui_thu_1_dong_Click");
-                    PumpUntil(() => !row.DefaultCellStyle.BackColor.IsEmpty && Get<Button>(form, "btn_gui_thu_1_dong").Enabled);
+                    PumpUntil("the row to be sent and coloured", () => !row.DefaultCellStyle.BackColor.IsEmpty && Get<Button>(form, "btn_gui_thu_1_dong").Enabled);
                 }
                 Assert.Equal(Color.LightCoral, row.DefaultCellStyle.BackColor);
                 Assert.Empty(Received());
@@ -185,13 +211,32 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (var closer = new DialogCloser())
                 {
                     Click(form, "btn_gui_tu_dong_Click");
-                    PumpUntil(() => closer.All.Contains("Kết quả tiến trình"), 60000);
+                    PumpUntil("the summary of sending every row", () => closer.All.Contains("Kết quả tiến trình"), 60000);
                     Assert.Contains("Thành công: 1", closer.All);
                     Assert.Contains("Thất bại: 1", closer.All);
                 }
                 Assert.Equal(Color.LightGreen, rows[0].DefaultCellStyle.BackColor);
                 Assert.Equal(Color.LightCoral, rows[1].DefaultCellStyle.BackColor);
                 Assert.Single(Received());
+            }
+        }
+
+        [Fact]
+        public void SendingEveryRowSendsEachRowsOwnPaymentSourceKcbTypeAndHealthClass()
+        {
+            using (var form = LoggedIn())
+            {
+                OpenWorkbook(form, PatientWorkbook(new[] { "Trần Thị Bình", "079090005678", "20/05/1992", "", "", "2", "0907654321", "5 Hai Bà Trưng", "01", "79", "26743",
+                                                           "3", "Khám sức khỏe định kỳ", "HS002", "3", "2", "5", "20261201", "2" }));
+                using (var closer = new DialogCloser())
+                {
+                    Click(form, "btn_gui_tu_dong_Click");
+                    PumpUntil("the summary of sending every row", () => closer.All.Contains("Kết quả tiến trình"), 60000);
+                    Assert.Contains("Thành công: 2", closer.All);
+                }
+                var kept = Received().Select(XDocument.Load).ToDictionary(d => d.Descendants("HO_TEN").First().Value);
+                Assert.Equal(new[] { "2", "1", "1" }, new[] { "NGUON_CHI_TRA", "MA_LOAI_KCB", "PHAN_LOAI_SK" }.Select(t => kept["Nguyễn Văn An"].Descendants(t).Single().Value));
+                Assert.Equal(new[] { "5", "2", "2" }, new[] { "NGUON_CHI_TRA", "MA_LOAI_KCB", "PHAN_LOAI_SK" }.Select(t => kept["Trần Thị Bình"].Descendants(t).Single().Value));
             }
         }
 
@@ -204,7 +249,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 {
                     Click(form, "btn_gui_tu_dong_Click");
                     Click(form, "btn_gui_tu_dong_Click");
-                    PumpUntil(() => closer.All.Contains("Kết quả tiến trình"), 60000);
+                    PumpUntil("the summary of sending every row", () => closer.All.Contains("Kết quả tiến trình"), 60000);
                     Assert.Contains("Đã dừng tiến trình gửi tự động", closer.All);
                     Assert.Contains("Đã xử lý: 1 dòng", closer.All);
                 }

@@ -53,7 +53,7 @@ namespace KhamSucKhoeLuuDong.Tests
             using (var closer = new DialogCloser())
             using (var form = ShowForm(messages))
             {
-                Assert.True(PumpUntil(() => File.Exists(Beside("Update.log"))));
+                PumpUntil("the updater to write Update.log", () => File.Exists(Beside("Update.log")));
                 messages.AddRange(closer.Texts);
             }
             Assert.Contains(messages, m => m.Contains("Có phiên bản mới 9.9.9.9"));
@@ -72,7 +72,7 @@ namespace KhamSucKhoeLuuDong.Tests
                 using (var closer = new DialogCloser())
                 {
                     Click(form, "btn_update_Click");
-                    Assert.True(PumpUntil(() => File.Exists(Beside("Update.log"))));
+                    PumpUntil("the updater to write Update.log", () => File.Exists(Beside("Update.log")));
                     Assert.Contains("Thực hiện cập nhật phần mềm", closer.All);
                 }
             }
@@ -88,7 +88,7 @@ namespace KhamSucKhoeLuuDong.Tests
             using (var closer = new DialogCloser { FileToChoose = target })
             {
                 Click(form, "btn_tai_mau_Click");
-                Assert.True(PumpUntil(() => closer.All.Contains("Tải file mẫu thành công!") && Get<Button>(form, "btn_tai_mau").Enabled));
+                PumpUntil("the template download to end", () => closer.All.Contains("Tải file mẫu thành công!") && Get<Button>(form, "btn_tai_mau").Enabled);
             }
             Assert.Equal("PK mẫu", File.ReadAllText(target));
         }

@@ -31,7 +31,7 @@ namespace KhamSucKhoeLuuDong.Tests
             using (var closer = new DialogCloser())
             {
                 form.Show();
-                Assert.True(PumpUntil(() => Get<ComboBox>(form, "cboMaLoaiKCB").Items.Count > 0), "the start did not load the catalogues");
+                PumpUntil("the start to load the catalogues", () => Get<ComboBox>(form, "cboMaLoaiKCB").Items.Count > 0);
                 startMessages?.AddRange(closer.Texts);
             }
             return form;
@@ -60,26 +60,37 @@ namespace KhamSucKhoeLuuDong.Tests
         public static void ClickRowHeader(Form1 form, int row) =>
             Call(form, "dataGridView_Excel_RowHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
 
-        /// <summary>Pumps the UI until the condition holds or the time runs out.</summary>
-        public static bool PumpUntil(Func<bool> condition, int milliseconds = 20000)
+        /// <summary>Typing into the ward combo: its text changes, then its TextUpdate handler filters the list.</summary>
+        public static void TypeWard(Form1 form, string text)
+        {
+            Get<ComboBox>(form, "cboXaCuTru").Text = text;
+            Click(form, "cboXaCuTru_TextUpdate");
+        }
+
+        /// <summary>Pumps the UI until the condition holds; fails, naming what it waited for, when the time runs out.</summary>
+        public static void PumpUntil(string waitingFor, Func<bool> condition, int milliseconds = 20000)
         {
             var end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!condition())
             {
-                if (DateTime.Now > end) return false;
+                if (DateTime.Now > end) Assert.Fail($"waited {milliseconds / 1000} s for {waitingFor}");
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
-            return true;
         }
 
         /// <summary>
         /// Closes every message box (and dialog) that opens while it lives, answering with the given
-        /// result, and keeps the text of each.
+        /// result, and keeps the text of each. A window that is still open after Patience is
+        /// cancelled, and Dispose then fails the test, naming that window.
         /// </summary>
         public sealed class DialogCloser : IDisposable
         {
+            private static readonly TimeSpan Patience = TimeSpan.FromSeconds(15);
             private readonly Timer _timer = new Timer { Interval = 100 };
+            private readonly Dictionary<Form, DateTime> _open = new Dictionary<Form, DateTime>();
+            private readonly HashSet<Form> _answered = new HashSet<Form>();
+            private readonly List<string> _stuck = new List<string>();
             public readonly List<string> Texts = new List<string>();
 
             /// <summary>The path an open or save dialog is answered with.</summary>
@@ -89,27 +100,45 @@ namespace KhamSucKhoeLuuDong.Tests
             {
                 _timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    var modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                    foreach (Form gone in _open.Keys.Except(modal).ToList()) { _open.Remove(gone); _answered.Remove(gone); }
+                    foreach (Form f in modal)
                     {
-                        if (!f.Modal) continue;
-                        // Mono's file dialog: the second plain combo box holds the file name.
+                        if (!_open.TryGetValue(f, out DateTime since)) _open[f] = since = DateTime.Now;
+                        if (DateTime.Now - since > Patience)
+                        {
+                            _stuck.Add($"the window \"{f.Text}\" ({Describe(f)}) was still open after {Patience.TotalSeconds} s");
+                            f.DialogResult = DialogResult.Cancel;
+                            f.Close();
+                            continue;
+                        }
                         Button accept = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
                         if (accept != null && FileToChoose != null)
                         {
+                            if (!_answered.Add(f)) continue;
                             Texts.Add("file dialog: " + FileToChoose);
+                            // Mono's file dialog opens in the folder it last used, which may be gone:
+                            // its file view is moved to the file's folder first.
+                            ListView view = f.Controls.OfType<ListView>().First();
+                            view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+                                .Invoke(view, new object[] { null, Path.GetDirectoryName(FileToChoose) });
+                            // The second plain combo box holds the file name.
                             f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = FileToChoose;
-                            accept.PerformClick();
+                            // Clicked after this tick returns, so that a message box it opens is closed by a later tick.
+                            f.BeginInvoke(new Action(accept.PerformClick));
                             continue;
                         }
-                        // Mono's message box keeps its text in a field rather than in a control.
-                        object message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
-                        Texts.Add(f.Text + ": " + (message ?? string.Join(" ", AllTexts(f))));
+                        Texts.Add(f.Text + ": " + Describe(f));
                         f.DialogResult = answer;
                         f.Close();
                     }
                 };
                 _timer.Start();
             }
+
+            /// <summary>Mono's message box keeps its text in a field rather than in a control.</summary>
+            private static string Describe(Form f) =>
+                (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? string.Join(" ", AllTexts(f));
 
             private static IEnumerable<string> AllTexts(Control c)
             {
@@ -122,23 +151,32 @@ namespace KhamSucKhoeLuuDong.Tests
 
             public string All => string.Join("\n", Texts);
 
-            public void Dispose() { _timer.Stop(); _timer.Dispose(); }
+            public void Dispose()
+            {
+                _timer.Stop();
+                _timer.Dispose();
+                if (_stuck.Count > 0) Assert.Fail(string.Join("\n", _stuck));
+            }
         }
 
         public const string Cccd = "079090001234";
 
-        /// <summary>A workbook of two patients (the second with a bad birth date and no reason for the visit) and their XML3 and XML11 rows.</summary>
-        public static string PatientWorkbook() => WriteWorkbook(
+        /// <summary>
+        /// A workbook of two patients (the second, unless given, with a bad birth date and no reason
+        /// for the visit) and their XML3, XML9 and XML11 rows.
+        /// </summary>
+        public static string PatientWorkbook(string[] secondPatient = null) => WriteWorkbook(
             ("DanhSach", new[]
             {
                 new[] { "HoTen", "SoCCCD", "NgaySinh", "NgayCap", "NoiCap", "gioitinh", "DienThoai", "SoNha", "MaDanToc", "MaTinh", "MaPhuongXa",
                         "MaNgheNghiep", "LyDoVaoVien", "MaHoSo", "DoiTuong", "LoaiHinhKCB", "NguonChiTra", "NgayVao", "PhanLoaiSucKhoe" },
                 new[] { "Nguyễn Văn An", Cccd, "15/03/1990", "01/02/2021", "Bộ Công an", "1", "0901234567", "12 Lê Lợi", "01", "79", "26734",
                         "3", "Khám sức khỏe định kỳ", "HS001", "3", "1", "2", "20261201", "1" },
-                new[] { "Trần Thị Bình", "079090005678", "1990-13-45", "", "", "2", "0907654321", "5 Hai Bà Trưng", "01", "79", "26743",
+                secondPatient ?? new[] { "Trần Thị Bình", "079090005678", "1990-13-45", "", "", "2", "0907654321", "5 Hai Bà Trưng", "01", "79", "26743",
                         "3", "", "HS002", "3", "1", "2", "20261201", "2" },
             }),
             ("XML3", new[] { new[] { "SoCCCD", "NHIET_DO", "MACH", "NHIP_THO" }, new[] { Cccd, "36.8", "78", "18" } }),
+            ("XML9", new[] { new[] { "SoCCCD", "TSGD_MAC_BENH", "TSGD_MA_BENH" }, new[] { Cccd, "Mẹ tăng huyết áp", "I10" } }),
             ("XML11", new[]
             {
                 new[] { "CCCD", "MA_DICH_VU", "MA_CHI_SO", "TEN_CHI_SO", "GIA_TRI", "DON_VI_DO" },

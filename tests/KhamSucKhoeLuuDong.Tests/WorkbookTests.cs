@@ -22,11 +22,11 @@ namespace KhamSucKhoeLuuDong.Tests
         {
             using (var form = FormWithWorkbook())
             {
-                Assert.Equal(new[] { "DanhSach", "XML3", "XML11" }, Get<ComboBox>(form, "cbo_Sheets").Items.Cast<string>());
+                Assert.Equal(new[] { "DanhSach", "XML3", "XML9", "XML11" }, Get<ComboBox>(form, "cbo_Sheets").Items.Cast<string>());
                 var grid = Get<DataGridView>(form, "dataGridView_Excel");
                 Assert.Equal("Nguyễn Văn An", grid.Rows[0].Cells["HoTen"].Value);
 
-                Get<ComboBox>(form, "cbo_Sheets").SelectedIndex = 2;
+                Get<ComboBox>(form, "cbo_Sheets").SelectedIndex = 3;
                 Assert.Equal(3, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             }
         }
@@ -79,18 +79,39 @@ namespace KhamSucKhoeLuuDong.Tests
         }
 
         [Fact]
-        public void ChoosingAWardPutsItsCodeIntoTheCodeBox()
+        public void ATypedAndChosenWardAndTheRowsPhoneGoIntoXml1()
         {
             using (var form = FormWithWorkbook())
             {
                 ClickRowHeader(form, 0);
                 var tinh = Get<ComboBox>(form, "cbTinhCuTru");
                 tinh.SelectedItem = tinh.Items.Cast<System.Collections.Generic.KeyValuePair<string, string>>().First(k => k.Key == "79");
-                Get<ComboBox>(form, "cboXaCuTru").SelectedIndex = 1;
+                var xa = Get<ComboBox>(form, "cboXaCuTru");
+                TypeWard(form, "bến");
+                Assert.Equal(new[] { "26743 - Phường Bến Thành" }, xa.Items.Cast<object>().Select(xa.GetItemText));
+                xa.SelectedIndex = 0;
                 Assert.Equal("26743", Get<TextBox>(form, "txtMaXaCuTru").Text);
+                TypeWard(form, "");
+                Assert.Equal(2, xa.Items.Count);
                 using (new DialogCloser())
                     Click(form, "btn_tao_xml1_Click");
-                Assert.Equal("26743", XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML1").Text).Root.Element("MAXA_CU_TRU").Value);
+                var xml1 = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML1").Text).Root;
+                Assert.Equal("26743", xml1.Element("MAXA_CU_TRU").Value);
+                Assert.Equal("0901234567", xml1.Element("DIEN_THOAI").Value);
+            }
+        }
+
+        [Fact]
+        public void TaoXml9WritesTheFamilyHistoryOfTheXml9Sheet()
+        {
+            using (var form = FormWithWorkbook())
+            {
+                ClickRowHeader(form, 0);
+                Assert.Equal("Mẹ tăng huyết áp", Get<TextBox>(form, "txtXML9_TSGD_MAC_BENH").Text);
+                Click(form, "btn_tao_xml9_Click");
+                var xml9 = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML9").Text);
+                Assert.Equal("Mẹ tăng huyết áp", xml9.Descendants("TSGD_MAC_BENH").Single().Value);
+                Assert.Equal("I10", xml9.Descendants("TSGD_MA_BENH").Single().Value);
             }
         }
 
