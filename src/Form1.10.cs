@@ -534,12 +534,7 @@ namespace KhamSucKhoeLuuDong
                 txtMA_LK.Text = model.MaLK;
                 maskedNgayVao.Text = model.NgayVao;
                 txtMaDoiTuong.Text = model.DoiTuong;
-                if (int.TryParse(model.NguonChiTra, out int idxNguon) && idxNguon > 0)
-                    cbo_NguonChiTra.SelectedIndex = Math.Min(idxNguon - 1, cbo_NguonChiTra.Items.Count - 1);
-                if (int.TryParse(model.MaLoaiKCB, out int idxLoai) && idxLoai > 0)
-                    cboMaLoaiKCB.SelectedIndex = Math.Min(idxLoai - 1, cboMaLoaiKCB.Items.Count - 1);
-                if (int.TryParse(model.MaPhanLoaiSK, out int idxSK) && idxSK > 0)
-                    cboPhanLoaiSucKhoe.SelectedIndex = Math.Min(idxSK - 1, cboPhanLoaiSucKhoe.Items.Count - 1);
+                ChonComboTheoDong(model);
 
                 // ===================================================================
                 // BƯỚC 1: TẠO DỮ LIỆU XML CHO DÒNG ĐANG CHỌN & GHÉP XML FULL

@@ -567,6 +567,15 @@ namespace KhamSucKhoeLuuDong
             if (txtDGDHST_NHIP_THO != null) txtDGDHST_NHIP_THO.Text = model.DgdhstNhipTho;
 
             txtMaDoiTuong.Text = model.DoiTuong;
+            ChonComboTheoDong(model);
+            HienThiDuLieuXML3TheoCCCD();
+            HienThiDuLieuXML7TheoCCCD();
+            HienThiDuLieuXML9TheoCCCD();
+        }
+
+        // Nguồn chi trả, Loại KCB và Phân loại sức khỏe theo dòng Excel
+        private void ChonComboTheoDong(KskPatientModel model)
+        {
             // A numeric code n selects item n-1, clamped to the last item. For example, "3" in a
             // two-item list selects index 1. Zero, negative or non-numeric codes leave the current
             // selection unchanged.
@@ -578,9 +587,6 @@ namespace KhamSucKhoeLuuDong
 
             if (int.TryParse(model.MaPhanLoaiSK, out int idxSK) && idxSK > 0)
                 cboPhanLoaiSucKhoe.SelectedIndex = Math.Min(idxSK - 1, cboPhanLoaiSucKhoe.Items.Count - 1);
-            HienThiDuLieuXML3TheoCCCD();
-            HienThiDuLieuXML7TheoCCCD();
-            HienThiDuLieuXML9TheoCCCD();
         }
 
         #endregion
@@ -648,12 +654,7 @@ namespace KhamSucKhoeLuuDong
                     txtMA_LK.Text = model.MaLK;
                     maskedNgayVao.Text = model.NgayVao;
                     txtMaDoiTuong.Text = model.DoiTuong;
-                    if (int.TryParse(model.NguonChiTra, out int idxNguon) && idxNguon > 0)
-                        cbo_NguonChiTra.SelectedIndex = Math.Min(idxNguon - 1, cbo_NguonChiTra.Items.Count - 1);
-                    if (int.TryParse(model.MaLoaiKCB, out int idxLoai) && idxLoai > 0)
-                        cboMaLoaiKCB.SelectedIndex = Math.Min(idxLoai - 1, cboMaLoaiKCB.Items.Count - 1);
-                    if (int.TryParse(model.MaPhanLoaiSK, out int idxSK) && idxSK > 0)
-                        cboPhanLoaiSucKhoe.SelectedIndex = Math.Min(idxSK - 1, cboPhanLoaiSucKhoe.Items.Count - 1);
+                    ChonComboTheoDong(model);
 
                     // 2. Tạo dữ liệu các XML thành phần
                     bool taoXmlOk = await Buoc2_TaoDuLieuKSKAsync(row);

@@ -89,7 +89,7 @@ namespace KhamSucKhoeLuuDong.Tests
             private static readonly TimeSpan Patience = TimeSpan.FromSeconds(15);
             private readonly Timer _timer = new Timer { Interval = 100 };
             private readonly Dictionary<Form, DateTime> _open = new Dictionary<Form, DateTime>();
-            private readonly HashSet<Form> _answered = new HashSet<Form>();
+            private readonly HashSet<Form> _moved = new HashSet<Form>(), _answered = new HashSet<Form>();
             private readonly List<string> _stuck = new List<string>();
             public readonly List<string> Texts = new List<string>();
 
@@ -100,8 +100,9 @@ namespace KhamSucKhoeLuuDong.Tests
             {
                 _timer.Tick += (s, e) =>
                 {
-                    var modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
-                    foreach (Form gone in _open.Keys.Except(modal).ToList()) { _open.Remove(gone); _answered.Remove(gone); }
+                    // A window is answered once it is shown, so that it can take the posted click.
+                    var modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated).ToList();
+                    foreach (Form gone in _open.Keys.Except(modal).ToList()) { _open.Remove(gone); _moved.Remove(gone); _answered.Remove(gone); }
                     foreach (Form f in modal)
                     {
                         if (!_open.TryGetValue(f, out DateTime since)) _open[f] = since = DateTime.Now;
@@ -115,13 +116,18 @@ namespace KhamSucKhoeLuuDong.Tests
                         Button accept = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
                         if (accept != null && FileToChoose != null)
                         {
-                            if (!_answered.Add(f)) continue;
-                            Texts.Add("file dialog: " + FileToChoose);
                             // Mono's file dialog opens in the folder it last used, which may be gone:
-                            // its file view is moved to the file's folder first.
+                            // its file view is moved to the file's folder first. The folder is listed
+                            // by a thread that fails if the dialog closes before it ends, so the
+                            // answer waits for that thread.
                             ListView view = f.Controls.OfType<ListView>().First();
-                            view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
-                                .Invoke(view, new object[] { null, Path.GetDirectoryName(FileToChoose) });
+                            if (_moved.Add(f))
+                                view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+                                    .Invoke(view, new object[] { null, Path.GetDirectoryName(FileToChoose) });
+                            object vfs = view.GetType().GetField("vfs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                            var lister = (System.Threading.Thread)vfs.GetType().GetField("worker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(vfs);
+                            if ((lister != null && lister.IsAlive) || !_answered.Add(f)) continue;
+                            Texts.Add("file dialog: " + FileToChoose);
                             // The second plain combo box holds the file name.
                             f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = FileToChoose;
                             // Clicked after this tick returns, so that a message box it opens is closed by a later tick.
