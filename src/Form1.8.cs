@@ -394,10 +394,12 @@ namespace KhamSucKhoeLuuDong
         }
 
         // Lấy dữ liệu từ giao diện
-        // Mã của lựa chọn hiện tại: Key của KeyValuePair, hoặc vị trí (tính từ 1) của mục thường
+        // Mã của lựa chọn hiện tại: Key của KeyValuePair, mã viết trước " - " của mục thường có mã,
+        // hoặc vị trí (tính từ 1) của mục thường không có mã
         private string GetComboValue(ComboBox cbo)
         {
             if (cbo.SelectedItem is KeyValuePair<string, string> item) return item.Key;
+            if (cbo.SelectedItem is string text && text.Contains(" - ")) return text.Substring(0, text.IndexOf(" - "));
             return cbo.SelectedIndex >= 0 ? (cbo.SelectedIndex + 1).ToString() : "";
         }
 

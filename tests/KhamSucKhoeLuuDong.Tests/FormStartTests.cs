@@ -67,14 +67,14 @@ namespace KhamSucKhoeLuuDong.Tests
             using (var form = ShowForm())
             {
                 Get<TextBox>(form, "txtMaDoiTuong").Text = "3";
-                Get<ComboBox>(form, "cbo_NguonChiTra").SelectedIndex = 1;
+                Get<ComboBox>(form, "cbo_NguonChiTra").SelectedItem = "9 - Chưa xác định";
                 Get<ComboBox>(form, "cboMaLoaiKCB").SelectedIndex = 0;
                 Get<TextBox>(form, "txtSenderId").Text = "79001";
                 Get<MaskedTextBox>(form, "maskedNgayVao").Text = "15/03/2024";
                 Click(form, "btn_tao_xml2_Click");
                 var xml2 = XDocument.Parse(Get<RichTextBox>(form, "richTextBox_XML2").Text).Root;
                 Assert.Equal("202403150000", xml2.Descendants("NGAY_VAO").Single().Value);
-                Assert.Equal("2", xml2.Descendants("NGUON_CHI_TRA").Single().Value);
+                Assert.Equal("9", xml2.Descendants("NGUON_CHI_TRA").Single().Value);
             }
         }
 
@@ -91,6 +91,9 @@ namespace KhamSucKhoeLuuDong.Tests
                 cbo.Items.Add(new KeyValuePair<string, string>("07", "07 - X"));
                 cbo.SelectedIndex = 2;
                 Assert.Equal("07", Call(form, "GetComboValue", cbo));
+                cbo.Items.Add("9 - Chưa xác định");
+                cbo.SelectedIndex = 3;
+                Assert.Equal("9", Call(form, "GetComboValue", cbo));
             }
         }
 
