@@ -110,7 +110,7 @@ namespace KhamSucKhoeLuuDong
                 }
 
                 // 5. Kiểm tra SoCCCD
-                if (!string.IsNullOrEmpty(p.SoCCCD) && p.SoCCCD.Length != 12)
+                if (!string.IsNullOrEmpty(p.SoCCCD) && (p.SoCCCD.Trim().Length != 12 || !p.SoCCCD.Trim().All(c => c >= '0' && c <= '9')))
                 {
                     result.Errors.Add(new ValidationError { RowIndex = rowIndex, FieldName = "SoCCCD", InvalidValue = p.SoCCCD, ErrorMessage = "Số CCCD phải đủ 12 chữ số" });
                     errorRows.Add(rowIndex);

@@ -262,6 +262,8 @@ namespace KhamSucKhoeLuuDong
 
                 if (parts.Length == 3)
                 {
+                    // Year first (VD: 2011-04-09), as Excel often writes dates as text.
+                    if (parts[0].Length == 4) parts = new[] { parts[2], parts[1], parts[0] };
                     string d = parts[0].PadLeft(2, '0');
                     string m = parts[1].PadLeft(2, '0');
                     string y = parts[2];
@@ -665,7 +667,9 @@ namespace KhamSucKhoeLuuDong
 
                         if (i < dtRam.Rows.Count)
                         {
-                            DataRow dtRow = dtRam.Rows[i];
+                            // A grid sorted by a column header no longer lists the rows in table
+                            // order, so a bound row is written back into its own table row.
+                            DataRow dtRow = (gridRow.DataBoundItem as DataRowView)?.Row ?? dtRam.Rows[i];
 
                             foreach (DataGridViewColumn col in dataGridView_Excel.Columns)
                             {

@@ -307,7 +307,7 @@ namespace KhamSucKhoeLuuDong
             // 
             // xml12_chkChuyenCSKCB
             // 
-            this.xml12_chkChuyenCSKCB.Location = new System.Drawing.Point(146, 22);
+            this.xml12_chkChuyenCSKCB.Location = new System.Drawing.Point(510, 25);
             this.xml12_chkChuyenCSKCB.Name = "xml12_chkChuyenCSKCB";
             this.xml12_chkChuyenCSKCB.Size = new System.Drawing.Size(104, 24);
             this.xml12_chkChuyenCSKCB.TabIndex = 4;

@@ -283,7 +283,7 @@ namespace KhamSucKhoeLuuDong
                                         "Có phiên bản mới " + latestVersion + " \r\n" +
                                         "Hãy truy cập https://updates.example để tải cập nhật", "Cập nhật phần mềm", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 
-                CapNhat();
+                if (updateRs == DialogResult.OK) CapNhat();
             }
         }
         public static async Task<string> GetLatestVersionAsync()

@@ -161,14 +161,16 @@ namespace KhamSucKhoeLuuDong
                 if (this.txtTAI_TRAI_NOI_THAM != null) this.txtTAI_TRAI_NOI_THAM.Text = GetRowValue(foundRow, "TAI_TRAI_NOI_THAM", "TaiTraiNoiTham");
                 if (this.txtTAI_PHAI_NOI_THUONG != null) this.txtTAI_PHAI_NOI_THUONG.Text = GetRowValue(foundRow, "TAI_PHAI_NOI_THUONG", "TaiPhaiNoiThuong");
                 if (this.txtTAI_PHAI_NOI_THAM != null) this.txtTAI_PHAI_NOI_THAM.Text = GetRowValue(foundRow, "TAI_PHAI_NOI_THAM", "TaiPhaiNoiTham");
+                // One box shows both the ENT (and below, the dental) disease columns: the second line
+                // falls back to the first column, so a value held only there is not overwritten.
                 if (this.txtBENH_KHAC_TAI_MUI_HONG != null) this.txtBENH_KHAC_TAI_MUI_HONG.Text = GetRowValue(foundRow, "BENH_TAI_MUI_HONG", "BenhTaiMuiHong");
-                if (this.txtBENH_KHAC_TAI_MUI_HONG != null) this.txtBENH_KHAC_TAI_MUI_HONG.Text = GetRowValue(foundRow, "BENH_KHAC_TAI_MUI_HONG", "BenhKhacTaiMuiHong");
+                if (this.txtBENH_KHAC_TAI_MUI_HONG != null) this.txtBENH_KHAC_TAI_MUI_HONG.Text = GetRowValue(foundRow, "BENH_KHAC_TAI_MUI_HONG", "BenhKhacTaiMuiHong", "BENH_TAI_MUI_HONG", "BenhTaiMuiHong");
                 if (this.txtKHAM_TAI_MUI_HONG_PL != null) this.txtKHAM_TAI_MUI_HONG_PL.Text = GetRowValue(foundRow, "KHAM_TAI_MUI_HONG_PL", "KhamTaiMuiHongPl");
                 if (this.txtCKDT_KHAM_TAI_MUI_HONG != null) this.txtCKDT_KHAM_TAI_MUI_HONG.Text = GetRowValue(foundRow, "CKDT_KHAM_TAI_MUI_HONG", "CkdtKhamTaiMuiHong");
                 if (this.txtHAM_TREN != null) this.txtHAM_TREN.Text = GetRowValue(foundRow, "HAM_TREN", "HamTren");
                 if (this.txtHAM_DUOI != null) this.txtHAM_DUOI.Text = GetRowValue(foundRow, "HAM_DUOI", "HamDuoi");
                 if (this.txtBENH_KHAC_RANG_HAM_MAT != null) this.txtBENH_KHAC_RANG_HAM_MAT.Text = GetRowValue(foundRow, "BENH_RANG_HAM_MAT", "BenhRangHamMat");
-                if (this.txtBENH_KHAC_RANG_HAM_MAT != null) this.txtBENH_KHAC_RANG_HAM_MAT.Text = GetRowValue(foundRow, "BENH_KHAC_RANG_HAM_MAT", "BenhKhacRangHamMat");
+                if (this.txtBENH_KHAC_RANG_HAM_MAT != null) this.txtBENH_KHAC_RANG_HAM_MAT.Text = GetRowValue(foundRow, "BENH_KHAC_RANG_HAM_MAT", "BenhKhacRangHamMat", "BENH_RANG_HAM_MAT", "BenhRangHamMat");
                 if (this.txtKHAM_RANG_HAM_MAT_PL != null) this.txtKHAM_RANG_HAM_MAT_PL.Text = GetRowValue(foundRow, "KHAM_RANG_HAM_MAT_PL", "KhamRangHamMatPl");
                 if (this.txtCKDT_KHAM_RANG_HAM_MAT != null) this.txtCKDT_KHAM_RANG_HAM_MAT.Text = GetRowValue(foundRow, "CKDT_KHAM_RANG_HAM_MAT", "CkdtKhamRangHamMat");
                 if (this.txtNOI_KHOA_TUAN_HOAN != null) this.txtNOI_KHOA_TUAN_HOAN.Text = GetRowValue(foundRow, "NOI_KHOA_TUAN_HOAN", "NoiKhoaTuanHoan");

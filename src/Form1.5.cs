@@ -4,6 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using ExcelDataReader;
@@ -78,7 +80,7 @@ namespace KhamSucKhoeLuuDong
                 new KeyValuePair<string, string>("50", "Rơ Măm"),
                 new KeyValuePair<string, string>("51", "Chứt"),
                 new KeyValuePair<string, string>("52", "Mảng"),
-                new KeyValuePair<string, string>("53", "Cờ Lao"),
+                new KeyValuePair<string, string>("53", "Gié Triêng"),
                 new KeyValuePair<string, string>("54", "Lô Lô")
             };
 
@@ -582,7 +584,7 @@ namespace KhamSucKhoeLuuDong
                 if (usernameVal != null) txtUsername.Text = usernameVal.Value;
 
                 var passwordVal = root.Element("Password");
-                if (passwordVal != null) txtPassword.Text = passwordVal.Value;
+                if (passwordVal != null) txtPassword.Text = MoKhoaCauHinh(passwordVal.Value);
 
                 var senderIdVal = root.Element("SenderId");
                 if (senderIdVal != null) txtSenderId.Text = senderIdVal.Value;
@@ -591,7 +593,7 @@ namespace KhamSucKhoeLuuDong
                 if (publicKeyVal != null) txtPublicKey.Text = publicKeyVal.Value;
 
                 var privateKeyVal = root.Element("PrivateKey");
-                if (privateKeyVal != null) txtPrivateKey.Text = privateKeyVal.Value;
+                if (privateKeyVal != null) txtPrivateKey.Text = MoKhoaCauHinh(privateKeyVal.Value);
 
                 var maCSKCBVal = root.Element("MA_CSKCB");
                 if (maCSKCBVal != null) txtMA_CSKCB.Text = maCSKCBVal.Value;
@@ -615,10 +617,10 @@ namespace KhamSucKhoeLuuDong
                     new XElement("P_or_S", cbo_P_or_S.SelectedIndex),
                     new XElement("XmlOrJson", cbo_XmlOrJson.SelectedIndex),
                     new XElement("Username", txtUsername.Text),
-                    new XElement("Password", txtPassword.Text),
+                    new XElement("Password", KhoaCauHinh(txtPassword.Text)),
                     new XElement("SenderId", txtSenderId.Text),
                     new XElement("PublicKey", txtPublicKey.Text),
-                    new XElement("PrivateKey", txtPrivateKey.Text),
+                    new XElement("PrivateKey", KhoaCauHinh(txtPrivateKey.Text)),
                     new XElement("MA_CSKCB", txtMA_CSKCB.Text)
                 );
 
@@ -635,6 +637,18 @@ namespace KhamSucKhoeLuuDong
             {
                 MessageBox.Show("Lỗi lưu cấu hình:\n" + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        // The password and the private key are saved encrypted for the current user (DPAPI), so
+        // that other accounts with access to the folder cannot read them.
+        private static string KhoaCauHinh(string text) =>
+            Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(text), null, DataProtectionScope.CurrentUser));
+
+        // A value that does not decrypt, as in a Config.xml saved in plain text before, is read as it is.
+        private static string MoKhoaCauHinh(string saved)
+        {
+            try { return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser)); }
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException) { return saved; }
         }
 
         private void cbo_NOICAP_CCCD_SelectedIndexChanged(object sender, EventArgs e)

@@ -54,12 +54,12 @@ namespace KhamSucKhoeLuuDong
             maskedNgayVao.Text = row.Cells["NgayVao"]?.Value?.ToString() ?? "";
             txtMaDoiTuong.Text = row.Cells["DoiTuong"]?.Value?.ToString() ?? "";
 
-            // The cell must hold a whole number from 1 up to the item count of cboPhanLoaiSucKhoe.
-            // A null or empty value reaches int.Parse as "" and throws FormatException.
-            int x = int.Parse(row.Cells["PhanLoaiSucKhoe"]?.Value?.ToString() ?? "");
+            // The cell holds a whole number from 1 up to the item count of cboPhanLoaiSucKhoe. An
+            // empty cell, or one that is not such a number, clears the combo.
+            int.TryParse(row.Cells["PhanLoaiSucKhoe"]?.Value?.ToString(), out int x);
             // The code is 1-based and the combo index is 0-based, so code 3 selects the item at
             // index 2. LayDuLieuTuGiaoDien reverses this by adding 1.
-            cboPhanLoaiSucKhoe.SelectedIndex = (x - 1);
+            cboPhanLoaiSucKhoe.SelectedIndex = x >= 1 && x <= cboPhanLoaiSucKhoe.Items.Count ? x - 1 : -1;
         }
 
         // Hàm chính gộp 4 bước
@@ -349,8 +349,7 @@ namespace KhamSucKhoeLuuDong
         // Hàm xóa trắng các trường TextBox thông tin bệnh nhân
         private void XoaTrangThongTin()
         {
-            // Only these fields are cleared. Issue date, issue place, address, ethnicity, the
-            // MA_LK code and the admission date keep their previous values.
+            // The fields that a HIS load fills are cleared; the MA_LK code keeps its value.
             txtHoTen.Text = string.Empty;
             cbo_GioiTinh.Text = string.Empty;
             mtxtNgaySinh.Text = string.Empty;
@@ -367,6 +366,11 @@ namespace KhamSucKhoeLuuDong
 
             txtLY_DO_VV.Text = string.Empty;
 
+            txtMaDanToc.Text = string.Empty;
+            txtDiaChi.Text = string.Empty;
+            mtxtNgayCap.Text = string.Empty;
+            cboNoiCapCCCD.Text = string.Empty;
+            maskedNgayVao.Text = string.Empty;
         }
 
         private void btn_tao_xml1_Click(object sender, EventArgs e)
@@ -490,7 +494,7 @@ namespace KhamSucKhoeLuuDong
             patient.MaLoaiKCB = maLoaiKCB.Length > 0 ? maLoaiKCB.Substring(0, 1) : "";
 
             // Ngày vào viện (Tránh ép kiểu sai dd/MM/yy)
-            if (DateTime.TryParse(maskedNgayVao.Text, out DateTime parsedNgayVao))
+            if (DateTime.TryParseExact(maskedNgayVao.Text, "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime parsedNgayVao))
                 patient.NgayVao = parsedNgayVao.ToString("yyyyMMdd");
 
             // Tự động xác định Type hồ sơ

@@ -47,6 +47,7 @@ namespace KhamSucKhoeLuuDong
         public string SoCCCDNgh { get; set; } = "";
         public string DienThoaiNgh { get; set; } = "";
         public string HoTenNguoiDiCung { get; set; } = "";
+        public string SoCCCDNguoiDiCung { get; set; } = "";
         public string MoiQuanHeVoiTre { get; set; } = "";
         public string DienThoaiNguoiDiCung { get; set; } = "";
         public string MaNgheNghiep { get; set; } = "";

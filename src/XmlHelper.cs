@@ -80,7 +80,7 @@ namespace KhamSucKhoeLuuDong
                     new XElement("SO_CCCD_NGH", m.SoCCCDNgh ?? ""),
                     new XElement("DIEN_THOAI_NGH", m.DienThoaiNgh ?? ""),
                     new XElement("HO_TEN_NGUOI_DI_CUNG", m.HoTenNguoiDiCung ?? ""),
-                    new XElement("SO_CCCD_NGUOI_DI_CUNG", m.SoCCCDNgh ?? ""),
+                    new XElement("SO_CCCD_NGUOI_DI_CUNG", m.SoCCCDNguoiDiCung ?? ""),
                     new XElement("MOI_QUAN_HE_VOI_TRE", m.MoiQuanHeVoiTre ?? ""),
                     new XElement("DIEN_THOAI_NGUOI_DI_CUNG", m.DienThoaiNguoiDiCung ?? ""),
                     new XElement("MA_NGHE_NGHIEP", m.MaNgheNghiep ?? ""),

@@ -48,6 +48,10 @@ namespace KhamSucKhoeLuuDong.Tests
                 foreach (string combo in new[] { "cboNoiCapCCCD", "cboNgheNghiep", "cbo_LoaiHinhKCB", "cbo_DoiTuongKham", "cbTinhCuTru", "cboMaLoaiKCB" })
                     Assert.NotEmpty(Get<ComboBox>(form, combo).Items);
                 Assert.Equal(Get<ComboBox>(form, "cbTinhCuTru").Items.Count, Get<List<KeyValuePair<string, string>>>(form, "dsTinhGoc").Count);
+                var danToc = Get<ComboBox>(form, "cbo_DanToc");
+                Assert.Equal(54, danToc.Items.Cast<object>().Select(danToc.GetItemText).Distinct().Count());
+                var chuyen = Get<CheckBox>(form, "xml12_chkChuyenCSKCB").Bounds;
+                Assert.DoesNotContain(new[] { "xml12_chkBinhThuong", "xml12_chkNguyCoLao", "xml12_chkVanDeSK", "xml12_chkHenKham" }, n => Get<CheckBox>(form, n).Bounds.IntersectsWith(chuyen));
                 var loaiKcb = Get<ComboBox>(form, "cboMaLoaiKCB");
                 Assert.Equal("1 - Khám bệnh", loaiKcb.GetItemText(loaiKcb.Items[0]));
 

@@ -61,9 +61,23 @@ namespace KhamSucKhoeLuuDong.Tests
                 Assert.NotEqual("", Get<RichTextBox>(form, "txtBearerToken").Text);
                 Assert.Equal("79001", Get<TextBox>(form, "txtSenderId").Text);
                 Assert.StartsWith("79001" + DateTime.Now.ToString("yyMMdd"), Get<RichTextBox>(form, "txtMsgId").Text);
-                var config = XDocument.Load(Path.Combine(Application.StartupPath, "Config.xml")).Root;
+                string configPath = Path.Combine(Application.StartupPath, "Config.xml");
+                var config = XDocument.Load(configPath).Root;
                 Assert.Equal(User, config.Element("Username").Value);
                 Assert.Equal(_keys.Public.Trim(), config.Element("PublicKey").Value.Trim());
+                Assert.DoesNotContain(Password, File.ReadAllText(configPath));
+                Assert.DoesNotContain("PRIVATE KEY", File.ReadAllText(configPath));
+                using (var restarted = ShowForm())
+                {
+                    Assert.Equal(Password, Get<TextBox>(restarted, "txtPassword").Text);
+                    Assert.Equal(_keys.Private, Get<TextBoxBase>(restarted, "txtPrivateKey").Text);
+                }
+
+                // A file saved in plain text before is still read.
+                config.Element("Password").Value = "cũ";
+                config.Save(configPath);
+                using (var restarted = ShowForm())
+                    Assert.Equal("cũ", Get<TextBox>(restarted, "txtPassword").Text);
             }
         }
 

@@ -61,6 +61,22 @@ namespace KhamSucKhoeLuuDong.Tests
         }
 
         [Fact]
+        public void ANewerVersionDeclinedOnThePromptStartsNoUpdate()
+        {
+            using (var form = ShowForm())
+            {
+                File.WriteAllText(_versions, "KhamSucKhoeLuuDong=9.9.9.9");
+                using (var closer = new DialogCloser(DialogResult.Cancel))
+                {
+                    var check = (System.Threading.Tasks.Task)Call(form, "check_verAsync");
+                    PumpUntil("the version check to end", () => check.IsCompleted);
+                    Assert.Contains("Có phiên bản mới 9.9.9.9", closer.All);
+                }
+            }
+            Assert.False(File.Exists(Beside("Program.txt")));
+        }
+
+        [Fact]
         public void UpdateNowWritesProgramTxtDownloadsAndStartsTheUpdater()
         {
             var startMessages = new List<string>();

@@ -55,11 +55,14 @@ namespace KhamSucKhoeLuuDong.Tests
         {
             using (var form = FormWithWorkbook())
             {
+                var grid = Get<DataGridView>(form, "dataGridView_Excel");
+                grid.Sort(grid.Columns["HoTen"], System.ComponentModel.ListSortDirection.Descending);
                 Get<ComboBox>(form, "cbo_nhom_sua").SelectedItem = "NgaySinh";
                 using (new DialogCloser())
                     Click(form, "btn_fix_Click");
-                Assert.Equal("15031990", Get<DataGridView>(form, "dataGridView_Excel").Rows[0].Cells["NgaySinh"].Value?.ToString());
+                Assert.Equal("15031990", grid.Rows[1].Cells["NgaySinh"].Value?.ToString());
                 var ram = Get<System.Data.DataSet>(form, "_dsExcelFullRAM");
+                Assert.Equal("Nguyễn Văn An", ram.Tables["DanhSach"].Rows[0]["HoTen"].ToString());
                 Assert.Equal("15031990", ram.Tables["DanhSach"].Rows[0]["NgaySinh"].ToString());
             }
         }
@@ -69,12 +72,24 @@ namespace KhamSucKhoeLuuDong.Tests
         {
             using (var form = FormWithWorkbook())
             {
+                var xml7 = Get<System.Data.DataSet>(form, "_dsExcelFullRAM").Tables.Add("XML7");
+                foreach (string column in new[] { "SoCCCD", "BENH_TAI_MUI_HONG", "BENH_RANG_HAM_MAT" }) xml7.Columns.Add(column);
+                xml7.Rows.Add(Cccd, "Viêm mũi", "Sâu răng");
                 ClickRowHeader(form, 0);
+                Assert.Equal("Viêm mũi", Get<TextBox>(form, "txtBENH_KHAC_TAI_MUI_HONG").Text);
+                Assert.Equal("Sâu răng", Get<TextBox>(form, "txtBENH_KHAC_RANG_HAM_MAT").Text);
                 Assert.Equal("Nguyễn Văn An", Get<TextBox>(form, "txtHoTen").Text);
                 Assert.Equal(Cccd, Get<TextBox>(form, "txtSO_CCCD").Text);
                 Assert.Equal("15/03/1990", Get<MaskedTextBox>(form, "mtxtNgaySinh").Text);
                 Assert.Equal("79", Get<TextBox>(form, "txtMaTinhCuTru").Text);
                 Assert.Equal("78", Get<TextBox>(form, "txtMACH").Text);
+
+                // The form fill of sending every row: an empty health class clears the combo.
+                var grid = Get<DataGridView>(form, "dataGridView_Excel");
+                grid.Rows[1].Cells["PhanLoaiSucKhoe"].Value = "";
+                Call(form, "HienThiThongTinLenForm", grid.Rows[0]);
+                Call(form, "HienThiThongTinLenForm", grid.Rows[1]);
+                Assert.Equal(-1, Get<ComboBox>(form, "cboPhanLoaiSucKhoe").SelectedIndex);
             }
         }
 

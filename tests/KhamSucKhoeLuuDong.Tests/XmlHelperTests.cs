@@ -16,6 +16,14 @@ namespace KhamSucKhoeLuuDong.Tests
         }
 
         [Fact]
+        public void Xml1WritesTheGuardiansAndTheCompanionsOwnIds()
+        {
+            var root = XDocument.Parse(XmlHelper.TaoXML1(new KskPatientModel { SoCCCDNgh = "001", SoCCCDNguoiDiCung = "002" })).Root;
+            Assert.Equal("001", root.Element("SO_CCCD_NGH").Value);
+            Assert.Equal("002", root.Element("SO_CCCD_NGUOI_DI_CUNG").Value);
+        }
+
+        [Fact]
         public void Xml12TakesThreeTagsFromGhiRoVanDe()
         {
             var root = XDocument.Parse(XmlHelper.TaoXML12(new KskPatientModel { GhiRoVanDe = "Viêm họng", VanDeSucKhoe = "khác" })).Root;
