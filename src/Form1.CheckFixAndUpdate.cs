@@ -629,16 +629,16 @@ namespace KhamSucKhoeLuuDong
 
                     if (!string.IsNullOrEmpty(cccdKey) && _dictDataByCCCD.ContainsKey(cccdKey))
                     {
-                        var dictCples = _dictDataByCCCD[cccdKey];
+                        var dict = _dictDataByCCCD[cccdKey];
 
                         foreach (DataGridViewColumn col in dataGridView_Excel.Columns)
                         {
                             string colName = col.Name;
                             string cellValue = row.Cells[colName].Value?.ToString() ?? "";
 
-                            if (dictCples.ContainsKey(colName))
+                            if (dict.ContainsKey(colName))
                             {
-                                dictCples[colName] = cellValue; // Cập nhật giá trị mới từ GridView
+                                dict[colName] = cellValue; // Cập nhật giá trị mới từ GridView
                             }
                         }
                     }
