@@ -769,7 +769,7 @@ namespace KhamSucKhoeLuuDong
                     // Bỏ qua dòng trống cuối cùng (nếu có)
                     if (row.IsNewRow) continue;
 
-                    if (dung == 1)
+                    if (dungTuDong == 1)
                     {
                         MessageBox.Show("Đã dừng tiến trình tự động!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         break; // Thoát khỏi vòng lặp ngay lập tức

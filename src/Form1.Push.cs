@@ -18,8 +18,8 @@ namespace KhamSucKhoeLuuDong
     {
         /// <summary>
         /// Pushes the record and reports results only through the log, message boxes and the error
-        /// log file; it returns nothing. A missing token clicks btn_gui_tu_dong and sets dung to 1
-        /// before warning. A missing private key only clicks it.
+        /// log file; it returns nothing. A missing token clicks btn_gui_tu_dong and sets dungTuDong
+        /// to 1 before warning. A missing private key only clicks it.
         /// </summary>
         private async Task ExecuteSyncPushAsync_no_type()
         {
@@ -35,7 +35,7 @@ namespace KhamSucKhoeLuuDong
             if (string.IsNullOrEmpty(bearerToken))
             {
                 btn_gui_tu_dong.PerformClick();
-                dung = 1;
+                dungTuDong = 1;
                 MessageBox.Show("Chưa có Bearer Token! Vui lòng bấm nút Đăng nhập ở Bước 1.", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -382,7 +382,7 @@ namespace KhamSucKhoeLuuDong
         /// Same flow as ExecuteSyncPushAsync_no_type, but it reports the outcome. It returns true
         /// only for a success status. It returns false for every early exit, a mismatched key pair,
         /// a declined prompt, an error status or an exception. Unlike that method, it does not
-        /// click btn_gui_tu_dong or set dung when the token or key is missing.
+        /// click btn_gui_tu_dong or set dungTuDong when the token or key is missing.
         /// </summary>
         private async Task<bool> ExecuteSyncPushAsync()
         {

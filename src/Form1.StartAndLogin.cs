@@ -28,7 +28,7 @@ namespace KhamSucKhoeLuuDong
         private List<KeyValuePair<string, string>> dsNgheNghiepGoc = new List<KeyValuePair<string, string>>();
         private List<KeyValuePair<string, string>> dsDoiTuongKhamGoc = new List<KeyValuePair<string, string>>();
         private DataSet _dsExcelFullRAM = null;
-        private int dung = 0;
+        private int dungTuDong = 0;
         private bool _isAutoRunning = false;
         private List<KskPatientModel.Xml11ItemModel> _listCacheXml11Current = new List<KskPatientModel.Xml11ItemModel>();
         private System.ComponentModel.IContainer components = null;
@@ -165,7 +165,7 @@ namespace KhamSucKhoeLuuDong
                         _bearerToken = (string)formattedJson?.data?.token;
                         if (response.IsSuccessStatusCode && !string.IsNullOrEmpty(_bearerToken))
                         {
-                            dung = 0; // Đăng nhập thành công ~ Đặt lại số lần đăng nhập thất bại = 0
+                            dungTuDong = 0; // Đăng nhập thành công ~ bỏ cờ dừng gửi tự động
                             LogMessage("\n==================================================");
                             LogMessage("===> ĐĂNG NHẬP THÀNH CÔNG (HTTP 200 OK) <===");
                             LogMessage("===> BEARER TOKEN: " + _bearerToken);
