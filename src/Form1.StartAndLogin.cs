@@ -62,7 +62,7 @@ namespace KhamSucKhoeLuuDong
             }
         }
         string connectstringHIS = "";
-        string A1 = "", A2 = "", A3 = "", A4 = "";
+        string serverHIS = "", userHIS = "", passwordHIS = "", databaseHIS = "";
         public void LoadDB1ToTextbox()
         {
             string filePath = "connect.sys";
@@ -88,18 +88,18 @@ namespace KhamSucKhoeLuuDong
 
                 if (isDB1Section)
                 {
-                    if (line.StartsWith("A1=")) A1 = GiaiMa(line.Substring(3), key);
-                    if (line.StartsWith("A2=")) A2 = GiaiMa(line.Substring(3), key);
-                    if (line.StartsWith("A3=")) A3 = GiaiMa(line.Substring(3), key);
-                    if (line.StartsWith("A4=")) A4 = GiaiMa(line.Substring(3), key);
+                    if (line.StartsWith("A1=")) serverHIS = GiaiMa(line.Substring(3), key);
+                    if (line.StartsWith("A2=")) userHIS = GiaiMa(line.Substring(3), key);
+                    if (line.StartsWith("A3=")) passwordHIS = GiaiMa(line.Substring(3), key);
+                    if (line.StartsWith("A4=")) databaseHIS = GiaiMa(line.Substring(3), key);
                 }
             }
 
-            txt_server_his.Text = A1;
-            txt_username_his.Text = A2;
-            txt_password_his.Text = A3;
-            cbo_data_his.Text = A4;
-            connectstringHIS = "Data Source=" + A1 + ";Initial Catalog=" + cbo_data_his.Text + ";User ID=" + A2 + ";Password=" + A3 + ";";
+            txt_server_his.Text = serverHIS;
+            txt_username_his.Text = userHIS;
+            txt_password_his.Text = passwordHIS;
+            cbo_data_his.Text = databaseHIS;
+            connectstringHIS = "Data Source=" + serverHIS + ";Initial Catalog=" + cbo_data_his.Text + ";User ID=" + userHIS + ";Password=" + passwordHIS + ";";
         }
 
         // Lấy đường dẫn API động dựa vào lựa chọn trên ComboBox
