@@ -712,7 +712,7 @@ namespace KhamSucKhoeLuuDong
             this.tabPage_Log.Controls.Add(this.lbl_status);
             this.tabPage_Log.Controls.Add(this.label14);
             this.tabPage_Log.Controls.Add(this.button1);
-            this.tabPage_Log.Controls.Add(this.txt_address);
+            this.tabPage_Log.Controls.Add(this.btn_ket_noi_thu_his);
             this.tabPage_Log.Controls.Add(this.txt_password_130);
             this.tabPage_Log.Controls.Add(this.txt_password_his);
             this.tabPage_Log.Controls.Add(this.txt_username_130);
@@ -807,15 +807,15 @@ namespace KhamSucKhoeLuuDong
             this.button1.Text = "Kết nối thử";
             this.button1.UseVisualStyleBackColor = true;
             // 
-            // txt_address
+            // btn_ket_noi_thu_his
             // 
-            this.txt_address.Enabled = false;
-            this.txt_address.Location = new System.Drawing.Point(869, 38);
-            this.txt_address.Name = "txt_address";
-            this.txt_address.Size = new System.Drawing.Size(75, 23);
-            this.txt_address.TabIndex = 48;
-            this.txt_address.Text = "Kết nối thử";
-            this.txt_address.UseVisualStyleBackColor = true;
+            this.btn_ket_noi_thu_his.Enabled = false;
+            this.btn_ket_noi_thu_his.Location = new System.Drawing.Point(869, 38);
+            this.btn_ket_noi_thu_his.Name = "btn_ket_noi_thu_his";
+            this.btn_ket_noi_thu_his.Size = new System.Drawing.Size(75, 23);
+            this.btn_ket_noi_thu_his.TabIndex = 48;
+            this.btn_ket_noi_thu_his.Text = "Kết nối thử";
+            this.btn_ket_noi_thu_his.UseVisualStyleBackColor = true;
             // 
             // txt_password_130
             // 

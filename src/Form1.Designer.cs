@@ -336,7 +336,7 @@ namespace KhamSucKhoeLuuDong
             this.label13 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
-            this.txt_address = new System.Windows.Forms.Button();
+            this.btn_ket_noi_thu_his = new System.Windows.Forms.Button();
             this.txt_password_130 = new System.Windows.Forms.TextBox();
             this.txt_password_his = new System.Windows.Forms.TextBox();
             this.txt_username_130 = new System.Windows.Forms.TextBox();

@@ -385,11 +385,7 @@ namespace KhamSucKhoeLuuDong
         private Label label13;
         private Label label14;
         private Button button1;
-        /// <summary>
-        /// txt_address is declared as a Button, not a TextBox, so it has no editable text and its
-        /// Text is the caption. Go by the declared type, not the prefix, when reading or wiring it.
-        /// </summary>
-        private Button txt_address;
+        private Button btn_ket_noi_thu_his;
         /// <summary>
         /// Same TextBox rule as txtPassword: Text returns the full value whatever masking character
         /// is shown.
