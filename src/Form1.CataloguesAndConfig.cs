@@ -651,7 +651,7 @@ namespace KhamSucKhoeLuuDong
             catch (Exception ex) when (ex is FormatException || ex is CryptographicException) { return saved; }
         }
 
-        private void cbo_NOICAP_CCCD_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboNoiCapCCCD_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboNoiCapCCCD.SelectedItem is KeyValuePair<string, string> kvp)
             {

@@ -140,7 +140,7 @@ namespace KhamSucKhoeLuuDong
             }
         }
 
-        private void cboMaTinhCuTru_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbTinhCuTru_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbTinhCuTru.SelectedItem is KeyValuePair<string, string> selectedItem)
             {

@@ -1191,7 +1191,7 @@ namespace KhamSucKhoeLuuDong
             this.cbTinhCuTru.Name = "cbTinhCuTru";
             this.cbTinhCuTru.Size = new System.Drawing.Size(160, 23);
             this.cbTinhCuTru.TabIndex = 63;
-            this.cbTinhCuTru.SelectedIndexChanged += new System.EventHandler(this.cboMaTinhCuTru_SelectedIndexChanged);
+            this.cbTinhCuTru.SelectedIndexChanged += new System.EventHandler(this.cbTinhCuTru_SelectedIndexChanged);
             this.cbTinhCuTru.TextUpdate += new System.EventHandler(this.cbTinhCuTru_TextUpdate);
 
             // btn_tao_xml1
@@ -1217,7 +1217,7 @@ namespace KhamSucKhoeLuuDong
             this.cboNoiCapCCCD.Name = "cboNoiCapCCCD";
             this.cboNoiCapCCCD.Size = new System.Drawing.Size(729, 23);
             this.cboNoiCapCCCD.TabIndex = 58;
-            this.cboNoiCapCCCD.SelectedIndexChanged += new System.EventHandler(this.cbo_NOICAP_CCCD_SelectedIndexChanged);
+            this.cboNoiCapCCCD.SelectedIndexChanged += new System.EventHandler(this.cboNoiCapCCCD_SelectedIndexChanged);
 
             this.cbo_DanToc.FormattingEnabled = true;
             this.cbo_DanToc.Items.AddRange(new object[] { "Nam", "Nữ" });
