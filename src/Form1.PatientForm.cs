@@ -56,10 +56,10 @@ namespace KhamSucKhoeLuuDong
 
             // The cell holds a whole number from 1 up to the item count of cboPhanLoaiSucKhoe. An
             // empty cell, or one that is not such a number, clears the combo.
-            int.TryParse(row.Cells["PhanLoaiSucKhoe"]?.Value?.ToString(), out int x);
+            int.TryParse(row.Cells["PhanLoaiSucKhoe"]?.Value?.ToString(), out int phanLoai);
             // The code is 1-based and the combo index is 0-based, so code 3 selects the item at
             // index 2. LayDuLieuTuGiaoDien reverses this by adding 1.
-            cboPhanLoaiSucKhoe.SelectedIndex = x >= 1 && x <= cboPhanLoaiSucKhoe.Items.Count ? x - 1 : -1;
+            cboPhanLoaiSucKhoe.SelectedIndex = phanLoai >= 1 && phanLoai <= cboPhanLoaiSucKhoe.Items.Count ? phanLoai - 1 : -1;
         }
 
         // Hàm chính gộp 4 bước
