@@ -808,7 +808,7 @@ namespace KhamSucKhoeLuuDong
                     
                     luu_log(txtSO_CCCD.Text);
                     btnGuiXML.PerformClick();// thực hiện ký và gửi giám định
-                    tabControlMain.SelectedIndex = 8; // Quay lại màn hình tab xml9
+                    tabControlMain.SelectedIndex = 8; // Sang tab Thiết lập để xem log
                     await Task.Delay(100); //// nghỉ giữa các lượt gửi
                 }
             }

@@ -512,9 +512,9 @@ namespace KhamSucKhoeLuuDong
 
             // --- C. Chi tiết Khám lâm sàng (XML 7, 9, 10, 11) ---
             LayDuLieuXML7TuGiaoDien(patient);
-            LayDuLieuXML9TuGiaoDien(patient);   // Nhi Khoa
-            LayDuLieuXML10TuGiaoDien(patient);  // Mắt - TMH - RHM
-            LayDuLieuXML11TuGiaoDien(patient);  // Nội - Ngoại - Da liễu
+            LayDuLieuXML9TuGiaoDien(patient);   // Tiền sử bệnh tật
+            LayDuLieuXML10TuGiaoDien(patient);  // Khám thể lực
+            LayDuLieuXML11TuGiaoDien(patient);  // Cận lâm sàng
 
             // --- D. Phân loại kết luận chung (XML 12) ---
             patient.BinhThuong = xml12_chkBinhThuong.Checked ? "1" : "0";
