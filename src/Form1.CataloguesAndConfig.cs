@@ -653,11 +653,7 @@ namespace KhamSucKhoeLuuDong
 
         private void cboNoiCapCCCD_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cboNoiCapCCCD.SelectedItem is KeyValuePair<string, string> kvp)
-            {
-                string code = kvp.Key;   // Mã nơi cấp CCCD
-                string name = kvp.Value; // Tên nơi cấp
-            }
+
         }
         private void cbo_NguonChiTra_SelectedIndexChanged(object sender, EventArgs e)
         {
