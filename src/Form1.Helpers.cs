@@ -50,35 +50,35 @@ namespace KhamSucKhoeLuuDong
         /// <summary>
         /// A null cell or null value reads as "", and the text is trimmed.
         /// </summary>
-        private static string GetCellText(string colName, ref GridRowScope e) => e.row.Cells[colName]?.Value?.ToString()?.Trim() ?? "";
+        private static string GetCellText(string colName, ref GridRowScope scope) => scope.row.Cells[colName]?.Value?.ToString()?.Trim() ?? "";
 
         /// <summary>
         /// Tries the names in order, and the first column that exists and is not DBNull wins. A
         /// blank value in an earlier column still wins over a filled later one. Returns "" when
         /// none match.
         /// </summary>
-        private static string GetRowValue(DataRow row, string[] colNames, ref TableScope e)
+        private static string GetRowValue(DataRow row, string[] colNames, ref TableScope scope)
         {
             foreach (var name in colNames)
             {
-                if (e.dt.Columns.Contains(name) && row[name] != DBNull.Value)
+                if (scope.dt.Columns.Contains(name) && row[name] != DBNull.Value)
                     return row[name].ToString().Trim();
             }
             return string.Empty;
         }
 
-        private static void AddEmptyFieldError(string fieldName, string description, ref ValidationScope e, ref PatientScope m)
+        private static void AddEmptyFieldError(string fieldName, string description, ref ValidationScope scope, ref PatientScope patient)
         {
             // Adds one error per empty field, numbered by stt rather than by the grid index.
-            e.result.Errors.Add(new ValidationError
+            scope.result.Errors.Add(new ValidationError
             {
-                RowIndex = e.stt,
+                RowIndex = scope.stt,
                 FieldName = fieldName,
                 InvalidValue = "(Trống)",
-                ErrorMessage = $"Bệnh nhân '{m.hoTenInfo}' (CCCD: {m.cccdInfo}): {description} bị TRỐNG!"
+                ErrorMessage = $"Bệnh nhân '{patient.hoTenInfo}' (CCCD: {patient.cccdInfo}): {description} bị TRỐNG!"
             });
             // A set, so a row with several empty fields is recorded once.
-            e.errorRowIndices.Add(m.rowIndex);
+            scope.errorRowIndices.Add(patient.rowIndex);
         }
     }
 }
