@@ -17,7 +17,7 @@ namespace KhamSucKhoeLuuDong
     public partial class Form1 : Form
     {
         // ===================================================================
-        // 1. KIỂM TRA DỮ LIỆU (ĐỌC TỪ RAM - KHÔNG ĐỌC FILE QUA MẠNG)
+        // KIỂM TRA DỮ LIỆU (ĐỌC TỪ RAM - KHÔNG ĐỌC FILE QUA MẠNG)
         // ===================================================================
         private void btnKiemTra_Click(object sender, EventArgs e)
         {
@@ -319,7 +319,7 @@ namespace KhamSucKhoeLuuDong
             return temp;
         }
         // ===================================================================
-        // 1. HÀM CHẠY DỰ ÁN/XUẤT FILE - NGÀY SINH (ddMMyyyy)
+        // HÀM SỬA CỘT NGÀY SINH (ddMMyyyy)
         // ===================================================================
         private void FixNgaySinhInDataGridView()
         {
@@ -350,7 +350,7 @@ namespace KhamSucKhoeLuuDong
         }
 
         // ===================================================================
-        // HÀM LÕI DÙNG CHUNG: CHẠY DỰ ÁN TRÊN BẢNG DATAGRIDVIEW
+        // HÀM LÕI DÙNG CHUNG: SỬA MỘT CỘT NGÀY TRÊN BẢNG DATAGRIDVIEW
         // ===================================================================
         private void ThucHienFixCotInDataGridView(string[] matchingKeywords, Func<string, string> convertFunc, string formatTargetName)
         {
@@ -384,7 +384,7 @@ namespace KhamSucKhoeLuuDong
                 return;
             }
 
-            // 2. BỘ LỌC CHẠY DỰ ÁN: Lặp qua từng dòng để chuyển đổi trên RAM
+            // 2. Lặp qua từng dòng để chuyển đổi trên RAM
             int changedCount = 0;
             foreach (DataGridViewRow row in dataGridView_Excel.Rows)
             {

@@ -352,7 +352,7 @@ namespace KhamSucKhoeLuuDong
                 );
             }
         }
-        #region =========================== PHẦN 1: ĐỌC EXCEL ===============
+        #region =========================== ĐỌC EXCEL ===============
         private void label16_Click(object sender, EventArgs e)
         {
 
@@ -452,7 +452,7 @@ namespace KhamSucKhoeLuuDong
             }
             return string.Empty;
         }
-        // 1. Hàm lấy giá trị an toàn từ DataGridViewRow
+        // Hàm lấy giá trị an toàn từ DataGridViewRow
         private string GetCellValue(DataGridViewRow row, string colName)
         {
             // A column missing from the sheet yields "" instead of throwing, and so does a null
@@ -464,7 +464,7 @@ namespace KhamSucKhoeLuuDong
             return "";
         }
 
-        // 2. Hàm map dữ liệu một dòng Excel sang model
+        // Hàm map dữ liệu một dòng Excel sang model
         private KskPatientModel MapRowToModel(DataGridViewRow row)
         {
             KskPatientModel model = new KskPatientModel();
@@ -591,7 +591,7 @@ namespace KhamSucKhoeLuuDong
 
         #endregion
 
-        #region =========================== PHẦN 6: XỬ LÝ TỰ ĐỘNG LUỒNG KSK LUU ĐỘNG ===============
+        #region =========================== XỬ LÝ TỰ ĐỘNG LUỒNG KSK LUU ĐỘNG ===============
         /// <summary>
         /// Sự kiện gửi tự động các dòng trong bảng dữ liệu theo trình tự từ trên xuống; bấm lần nữa để dừng.
         /// </summary>

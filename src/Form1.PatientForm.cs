@@ -237,7 +237,7 @@ namespace KhamSucKhoeLuuDong
             // catalogue row returns no rows and is reported as not found.
             try
             {
-                // --- Bước 1: Tìm bệnh nhân trong CSDL ---
+                // --- Tìm bệnh nhân trong CSDL ---
                 string query = @"SELECT hoten AS HO_TEN, 
                               maphai AS GIOI_TINH, 
                               FORMAT(ngaysinh, 'dd/MM/yyyy') AS NGAY_SINH, 

@@ -436,7 +436,7 @@ public partial class Form1 : Form
             if (txtKET_QUA_KHAM_SAN_PHU_KHOA != null) txtKET_QUA_KHAM_SAN_PHU_KHOA.Clear();
             if (txtKHAM_SAN_PHU_KHOA_PL != null) txtKHAM_SAN_PHU_KHOA_PL.Clear();
         }
-        // Hàm 1: Tìm DataTable trong DataSet theo tên Sheet (trả về null nếu không có)
+        // Tìm DataTable trong DataSet theo tên Sheet (trả về null nếu không có)
         private DataTable GetTableByName(DataSet ds, string targetSheetName)
         {
             // A null DataSet gives null rather than throwing. Both names are trimmed and compared
@@ -450,7 +450,7 @@ public partial class Form1 : Form
             return null; // RẤT QUAN TRỌNG: Trả về null thay vì Tables[0] để ngăn lỗi nếu Sheet rỗng/không tồn tại
         }
 
-        // Hàm 2: Dò cột linh hoạt chống lỗi trang trí Excel
+        // Dò cột linh hoạt chống lỗi trang trí Excel
         private string GetColNameMatching(DataTable dt, params string[] possibleNames)
         {
             // Columns are the outer loop, so the sheet's column order decides which alias wins,
@@ -499,7 +499,7 @@ public partial class Form1 : Form
             return signer.VerifySignature(Convert.FromBase64String(signatureBase64));
         }
 
-        // Hàm 3: Lấy giá trị từ DataRow an toàn (chống null reference và DBNull)
+        // Lấy giá trị từ DataRow an toàn (chống null reference và DBNull)
         private string GetRowValue(DataRow row, params string[] possibleColNames)
         {
             // Aliases are tried in the order given. An alias whose column is absent or holds
