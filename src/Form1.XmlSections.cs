@@ -391,9 +391,9 @@ namespace KhamSucKhoeLuuDong
             }
 
             // 2. Tìm tên cột chứa CCCD
-            string columnCCCD_Config = GetColNameMatching(targetTable, new string[] { "SoCCCD", "SO_CCCD", "CCCD", "MA_DINH_DANH", "SO_CMND" });
+            string colCCCD = GetColNameMatching(targetTable, new string[] { "SoCCCD", "SO_CCCD", "CCCD", "MA_DINH_DANH", "SO_CMND" });
 
-            if (string.IsNullOrEmpty(columnCCCD_Config))
+            if (string.IsNullOrEmpty(colCCCD))
             {
                 LogMessage("[XML11 - LỖI]: Sheet 'XML11' không có các cột tên (SoCCCD, SO_CCCD, CCCD). Hãy kiểm tra lại dòng Header Excel.");
                 return;
@@ -404,9 +404,9 @@ namespace KhamSucKhoeLuuDong
             {
                 // Empty CCCD cells are skipped; a cell holding only spaces or apostrophes trims to
                 // "" and cannot match, because an empty search key returned earlier.
-                if (drExcel[columnCCCD_Config] == DBNull.Value) continue;
+                if (drExcel[colCCCD] == DBNull.Value) continue;
 
-                string cccdExcel = drExcel[columnCCCD_Config].ToString().Trim().TrimStart('\'');
+                string cccdExcel = drExcel[colCCCD].ToString().Trim().TrimStart('\'');
 
                 // Every matching row is appended, so one CCCD can yield many indicators, and
                 // duplicate rows become duplicate items.
